@@ -1,0 +1,7 @@
+namespace TerraExplorerX
+{
+    using System.Runtime.InteropServices;
+
+    [ComVisible(false)]
+    public delegate bool _ISGWorld81Events_OnAnalysisProgressEventHandler([In()] int CurrPos, [In()] int Range);
+}

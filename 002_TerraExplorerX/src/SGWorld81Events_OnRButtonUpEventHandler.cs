@@ -1,0 +1,7 @@
+namespace TerraExplorerX
+{
+    using System.Runtime.InteropServices;
+
+    [ComVisible(false)]
+    public delegate bool _ISGWorld80Events_OnRButtonUpEventHandler([In()] int Flags, [In()] int X, [In()] int Y);
+}

@@ -1,0 +1,7 @@
+namespace TerraExplorerX
+{
+    using System.Runtime.InteropServices;
+
+    [ComVisible(false)]
+    public delegate void _ISGWorld80Events_OnRenderQualityChangedEventHandler([In()] int Quality);
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace TerraExplorerX
+{
+    /// <summary>
+    /// Delegate for OnLButtonUp; the bool result is passed back to the control.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate bool _ISGWorld6Events_OnLButtonUpEventHandler(
+        [In] int Flags,
+        [In] int X,
+        [In] int Y);
+}

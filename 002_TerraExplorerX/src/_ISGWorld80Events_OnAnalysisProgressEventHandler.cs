@@ -1,0 +1,10 @@
+using System;
+using System.Runtime.InteropServices;
+namespace TerraExplorerX
+{
+    /// <summary>
+    /// Delegate for DispId 32; its bool result is passed back to the viewer.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate bool _ISGWorld80Events_OnAnalysisProgressEventHandler([In] int CurrPos, [In] int Range);
+}
