@@ -4,6 +4,7 @@ namespace TerraExplorerX
 {
     using System;
 
+    public delegate void _ISGWorld65Events_OnObjectActionEventHandler(string ObjectID, IAction65 Action);
     public delegate void _ISGWorld73Events_OnBeforePresentationItemActivationEventHandler(string PresentationID, IPresentationStep73 Step);
     public delegate bool _ISGWorld73Events_OnCommandExecutedEventHandler(int CommandID, object parameters);
     public delegate void _ISGWorld73Events_OnCommandValueChangedEventHandler(int CommandID, object newVal);

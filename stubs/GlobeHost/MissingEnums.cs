@@ -7,6 +7,16 @@ namespace TerraExplorerX
         IT_INTERSECT = 0,
     }
 
+    public enum ItemCode
+    {
+        ROOT = 0,
+        NEXT = 1,
+        PREVIOUS = 2,
+        CHILD = 3,
+        PARENT = 4,
+        SELECTED = 5,
+    }
+
     public enum LayerGeometryType
     {
         LGT_POINT = 0,
@@ -60,6 +70,7 @@ namespace TerraExplorerX
         OT_HOLE_ON_TERRAIN = 6,
         OT_MODIFY_TERRAIN = 7,
         OT_LOCATION = 8,
+        OT_POLYGON = 9,
     }
 
     public enum PixelFromWorldMode

@@ -9,7 +9,7 @@ namespace TerraExplorerX
     public interface I3DViewshed81 { }
     public interface IAction6 { }
     public interface IAction61 { }
-    public interface IAction65 { }
+    public interface IAction65 { ActionCode Code { get; } }
     public interface IAction66 { }
     public interface IAction70 { }
     public interface IAction701 { }
@@ -58,7 +58,7 @@ namespace TerraExplorerX
     public interface IFeature74 { }
     public interface IFeatureLayer73 { }
     public interface IFeatureLayer74 { }
-    public interface IFeatureLayer80 { }
+    public interface IFeatureLayer80 : ITerraExplorerObject { IFeatureGroups80 FeatureGroups { get; } IDataSourceInfo80 DataSourceInfo { get; } void Save(); }
     public interface IFeatureLayer81 { }
     public interface IFeatures65 { }
     public interface IFeatures66 { }
@@ -75,7 +75,7 @@ namespace TerraExplorerX
     public interface ILineString { }
     public interface IMeshLayer73 { }
     public interface IMeshLayer74 { }
-    public interface IMeshLayer80 { }
+    public interface IMeshLayer80 : ITerraExplorerObject { string Path { get; } ICoordinateSystem80 CoordinateSystem { get; } }
     public interface IMeshLayer81 { }
     public interface IMultiple3DWindows61 { }
     public interface IMultiple3DWindows65 { }
@@ -126,7 +126,7 @@ namespace TerraExplorerX
     public interface IScreenOverlay80 { }
     public interface IScreenOverlay81 { }
     public interface ISlopeMap81 { }
-    public interface ISpatialOperator { }
+    public interface ISpatialOperator { IGeometry Union(IGeometry Geometry); }
     public interface ISpatialRelation { }
     public interface ITEVersionInfo6 { }
     public interface ITEVersionInfo61 { }
@@ -136,7 +136,7 @@ namespace TerraExplorerX
     public interface ITerraExplorerMessage74 { }
     public interface ITerraExplorerMessage80 { }
     public interface ITerraExplorerMessage81 { }
-    public interface ITerraExplorerObject { }
+    public interface ITerraExplorerObject { string ID { get; } ObjectTypeCode ObjectType { get; } IGeometry Geometry { get; } }
     public interface ITerraExplorerObject2 { }
     public interface ITerrain { }
     public interface ITerrain3DArrow73 { }

@@ -1,0 +1,48 @@
+// Reads the placement of a .3dml for the host plug-in (003). The real .3dml layout belongs to the 3DML build
+// engine, which cannot be had: this reads the engine stand-in's .3dml (a JSON object, see README) and returns
+// its placement, the projection and the 4x4 placement matrix (row-major: scale, then yaw/pitch/roll, then the
+// move) as JSON text. Throws when the file is missing or not such a .3dml.
+namespace _3DMLFunctions
+{
+    using System;
+    using System.IO;
+    using Newtonsoft.Json.Linq;
+
+    public static class Get3DML_JSON
+    {
+        public static int debugMode;
+
+        public static string run(string file3dml, string outputFolder, object progress)
+        {
+            JObject model = JObject.Parse(File.ReadAllText(file3dml));
+            JObject placement = model["Placement"] as JObject ?? throw new InvalidDataException("No placement in " + file3dml);
+            double P(string key, double dflt) => (double?)placement[key] ?? dflt;
+            double s = P("Scale", 1), yaw = P("Yaw", 0) * Math.PI / 180, pitch = P("Pitch", 0) * Math.PI / 180, roll = P("Roll", 0) * Math.PI / 180;
+            double cy = Math.Cos(yaw), sy = Math.Sin(yaw), cp = Math.Cos(pitch), sp = Math.Sin(pitch), cr = Math.Cos(roll), sr = Math.Sin(roll);
+            // rotation about Z (yaw), then X (pitch), then Y (roll)
+            double[,] r =
+            {
+                { cy * cr - sy * sp * sr, -sy * cp, cy * sr + sy * sp * cr },
+                { sy * cr + cy * sp * sr, cy * cp, sy * sr - cy * sp * cr },
+                { -cp * sr, sp, cp * cr }
+            };
+            var matrix = new JArray();
+            for (int row = 0; row < 3; row++)
+            {
+                for (int col = 0; col < 3; col++) matrix.Add(r[row, col] * s);
+                matrix.Add(P(row == 0 ? "X" : row == 1 ? "Y" : "Z", 0));
+            }
+            matrix.Add(0.0); matrix.Add(0.0); matrix.Add(0.0); matrix.Add(1.0);
+            var result = new JObject
+            {
+                ["file"] = file3dml,
+                ["wkt"] = (string)model["ProjectionWKT"] ?? "",
+                ["placement"] = placement,
+                ["matrix"] = matrix
+            };
+            string json = result.ToString(Newtonsoft.Json.Formatting.None);
+            if (debugMode > 0) Console.Error.WriteLine("Get3DML_JSON: " + json);
+            return json;
+        }
+    }
+}
