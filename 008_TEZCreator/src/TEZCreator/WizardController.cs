@@ -108,8 +108,12 @@ namespace TEZCreator
         {
             if (OnFinishOpenFolderWithCreatedFile)
             {
-                // The /select switch opens the folder with the created file highlighted.
-                Process.Start("explorer.exe", string.Format("/select,\"{0}\"", Helper.SaveLocation));
+                // The /select switch opens the folder with the created file highlighted; where
+                // there is no explorer.exe, xdg-open opens the folder.
+                if (Environment.OSVersion.Platform == PlatformID.Unix)
+                    Process.Start("xdg-open", string.Format("\"{0}\"", System.IO.Path.GetDirectoryName(Helper.SaveLocation)));
+                else
+                    Process.Start("explorer.exe", string.Format("/select,\"{0}\"", Helper.SaveLocation));
             }
             if (OnFinishResetWizard)
             {
@@ -130,13 +134,13 @@ namespace TEZCreator
         {
             bool val = false;
             // The loop starts at 1 to skip the opening choice page. The result is true only if an
-            // optional page is present before the save page.
+            // optional page is present before the signing page, which always stands before saving.
             for (int i = 1; i < WizardPages.Count; i++)
             {
                 var page = WizardPages[i];
                 if (page == null)
                     continue;
-                if (page.GetType() == typeof(TEZActions._10_SaveTEZ))
+                if (page.GetType() == typeof(TEZActions.__9_SelectCertificateForSigning))
                     break;
 
                 val = true;

@@ -73,15 +73,15 @@ namespace TEZCreator.TEZActions
             // a page.
             _frmMain = parentForm;
 
-            cb_LocalProjectData.CheckedChanged += new System.EventHandler(this.GenericCheckEvent<pages.AW2.__1_PackageAndConfigureGlobeData>);
-            cb_PkgTool.CheckedChanged += new System.EventHandler(this.GenericCheckEvent<pages.AW2.__2_PackageFullTools>);
-            cb_PkgConfig.CheckedChanged += new System.EventHandler(this.GenericCheckEvent<pages.AW2.__3_PackageToolConfigurations>);
-            cb_PkgDataLib.CheckedChanged += new System.EventHandler(this.GenericCheckEvent<pages.AW2.__4_PackageDataLibraries>);
-            cb_PkgGTX.CheckedChanged += new System.EventHandler(this.GenericCheckEvent<pages.AW2.__PackageGTXFiles>);
-            cb_TeOptions.CheckedChanged += new System.EventHandler(this.GenericCheckEvent<pages.AW2.__5_TerraExplorerOptions>);
-            cb_PkgTez.CheckedChanged += new System.EventHandler(this.GenericCheckEvent<pages.AW2.__6_CombineTEZs>);
-            cb_PkgLicense.CheckedChanged += new System.EventHandler(this.GenericCheckEvent<pages.AW2.__7_PackageLicenses>);
-            cb_PkgSGConnect.CheckedChanged += new System.EventHandler(this.GenericCheckEvent<pages.AW2.__8_PackageSGConnect>);
+            cb_LocalProjectData.CheckedChanged += new System.EventHandler(this.GenericCheckEvent<TEZActions.__1_PackageAndConfigureGlobeData>);
+            cb_PkgTool.CheckedChanged += new System.EventHandler(this.GenericCheckEvent<TEZActions.__2_PackageFullTools>);
+            cb_PkgConfig.CheckedChanged += new System.EventHandler(this.GenericCheckEvent<TEZActions.__3_PackageToolConfigurations>);
+            cb_PkgDataLib.CheckedChanged += new System.EventHandler(this.GenericCheckEvent<TEZActions.__4_PackageDataLibraries>);
+            cb_PkgGTX.CheckedChanged += new System.EventHandler(this.GenericCheckEvent<TEZActions.__PackageGTXFiles>);
+            cb_TeOptions.CheckedChanged += new System.EventHandler(this.GenericCheckEvent<TEZActions.__5_TerraExplorerOptions>);
+            cb_PkgTez.CheckedChanged += new System.EventHandler(this.GenericCheckEvent<TEZActions.__6_CombineTEZs>);
+            cb_PkgLicense.CheckedChanged += new System.EventHandler(this.GenericCheckEvent<TEZActions.__7_PackageLicenses>);
+            cb_PkgSGConnect.CheckedChanged += new System.EventHandler(this.GenericCheckEvent<TEZActions.__8_PackageSGConnect>);
         }
 
         /// <summary>

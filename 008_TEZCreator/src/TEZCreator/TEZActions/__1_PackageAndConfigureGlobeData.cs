@@ -622,12 +622,11 @@ namespace TEZCreator.TEZActions
                         break;
                     }
                 }
+                // Config.xml is written in either case, so the folder is needed even without a
+                // start page.
+                Directory.CreateDirectory(directoryPath);
                 if (autoStartPath.Length > 0)
                 {
-                    if (!Directory.Exists(directoryPath))
-                    {
-                        Directory.CreateDirectory(directoryPath);
-                    }
                     var adjustedPath = autoStartPath;
                     // Only rooted paths, with a drive letter or UNC, are rewritten. A path through
                     // PackagedFlys is cut to what follows that folder, so

@@ -114,7 +114,7 @@ namespace TEZCreator.TEZActions
                     new ComboBoxValue("5", "5"),
                     new ComboBoxValue("6", "6")
                 });
-            controlPropertyMap.Add("cbMeasurementUnits", "MeasurementsUnit", PropertyType.PropertyTypeInt,
+            controlPropertyMap.Add("cbMeasurementUnits", "MeasurementUnits", PropertyType.PropertyTypeInt,
                 new List<ComboBoxValue>
                 {
                     new ComboBoxValue("Feet - Auto", "5"),
@@ -272,11 +272,11 @@ namespace TEZCreator.TEZActions
                 // maps to index 2. In the metric list the index equals the value.
                 if (imperialUnits)
                 {
-                    cbMeasurementUnits.SelectedIndex = (int)Helper.SGWorld.GetOptionParam("MeasurementsUnit") - 5;
+                    cbMeasurementUnits.SelectedIndex = (int)Helper.SGWorld.GetOptionParam("MeasurementUnits") - 5;
                 }
                 else
                 {
-                    cbMeasurementUnits.SelectedIndex = (int)Helper.SGWorld.GetOptionParam("MeasurementsUnit");
+                    cbMeasurementUnits.SelectedIndex = (int)Helper.SGWorld.GetOptionParam("MeasurementUnits");
                 }
 
                 cbPyramidCreation.Checked = (int)Helper.SGWorld.GetOptionParam("SuggestPyramidCreation") == 1;
