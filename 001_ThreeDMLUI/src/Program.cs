@@ -122,7 +122,9 @@ namespace ThreeDML.UI
             ServiceLocator.Register(() => new BuildProgressAggregator());
             ServiceLocator.Register(new PhotoMeshController());
             ServiceLocator.Register(() => new CommandLineProcessor());
-            ServiceLocator.Register<ITaskFactory>(new TaskFactory());
+            ServiceLocator.Register<ITaskFactory>(new UIBase.Controller.TaskFactory());
+            // Created on first use, which is on the UI thread.
+            ServiceLocator.Register<IUIHelper>(new Lazy<IUIHelper>(() => new UIHelper()));
 
             ServiceLocator.Register(new Lazy<MainView>(() => new MainView()));
             // IMainView resolves through MainView, so both names give the same single window.

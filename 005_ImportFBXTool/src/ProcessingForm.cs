@@ -78,11 +78,11 @@ namespace ImportFBXTool
 
     internal static void HideParsingBIM( )
     {
+      // Waits until the background thread shows the form, so its modal loop has begun before the
+      // first form is re-enabled and the dialog is dispatched.
+      while ( pf == null || !pf.Visible )
+        System.Threading.Thread.Sleep( 50 );
       Application.OpenForms[ 0 ].Enabled = true;
-      // If the background thread has not created the form yet, this waits once for 500 ms. If pf
-      // is still null after that, nothing is dispatched.
-      if ( pf == null )
-        System.Threading.Thread.Sleep( 500 );
       // BeginInvoke runs the flag reset and Dispose on the dialog's own thread.
       pf?.BeginInvoke( new Action( ( ) =>
       {
@@ -372,7 +372,7 @@ namespace ImportFBXTool
 
     /// <summary>
     /// After an abort, the creator's finish callback advances the loop. A running converter is
-    /// stopped instead, and the loop is advanced here so it can close the form.
+    /// stopped instead, and its completion advances the loop so it can close the form.
     /// </summary>
     private void btnCancel_Click( object sender, EventArgs e )
     {
@@ -384,7 +384,6 @@ namespace ImportFBXTool
         if ( runMLExportExe != null && runMLExportExe.IsRunning() )
         {
           runMLExportExe.Stop();
-          this.Invoke( ( MethodInvoker )ConvertNextModel );
         }
       }
       catch ( Exception )

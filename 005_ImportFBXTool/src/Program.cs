@@ -57,7 +57,7 @@ namespace ImportFBXTool
 
       using (var log = new SLPipeLoggerWrapper(processParentPID))
       {
-        AllowSetForegroundWindow((int)processParentPID);
+        try { AllowSetForegroundWindow((int)processParentPID); } catch (EntryPointNotFoundException) { }
         Application.Run(new Form1(log));
       }
     }

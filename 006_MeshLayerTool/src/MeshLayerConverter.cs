@@ -86,10 +86,10 @@ namespace MeshLayerTool
             if (cl.Length != 0)
             {
                 int idx = Array.IndexOf(cl, "-RunApp");
-                if (idx >= 0 && cl.Length > idx)
+                if (idx >= 0 && cl.Length > idx + 1)
                     useTE = cl[idx + 1] == "TerraExplorer";
                 idx = Array.IndexOf(cl, "-Mode");
-                if (idx >= 0 && cl.Length > idx)
+                if (idx >= 0 && cl.Length > idx + 1)
                 {
                     // When the value doesn't parse, TryParse sets mode to default(Mode), which is
                     // ImportMeshLayer, not the field's initial ExportMeshLayer.
@@ -97,10 +97,10 @@ namespace MeshLayerTool
                 }
 
                 idx = Array.IndexOf(cl, "-Filter");
-                if (idx >= 0 && cl.Length > idx)
+                if (idx >= 0 && cl.Length > idx + 1)
                     selectedFilter = cl[idx + 1];
                 idx = Array.IndexOf(cl, "-ac");
-                if (idx >= 0 && cl.Length > idx)
+                if (idx >= 0 && cl.Length > idx + 1)
                     _cookie = cl[idx + 1];
             }
         }
@@ -352,8 +352,7 @@ namespace MeshLayerTool
             {
                 if (sgworld == null)
                 {
-                    sgworld = (SGWorld80)Activator.CreateInstance(
-                            Marshal.GetTypeFromCLSID(new Guid("3A4F91A0-65A8-11D5-85C1-0001023952C1")));
+                    sgworld = new SGWorld80Class();
                 }
             }
             catch (Exception e) { Console.WriteLine(e.Message); }

@@ -104,7 +104,9 @@ namespace ThreeDML.UI.Controller
         public override void ConsoleWriteLine( string value )
         {
             // Attaches to the launching console once, so a Windows Forms process can write to it.
-            InitConsole.Redirect();
+            // kernel32 exists only on Windows; elsewhere the console is already the process's own.
+            try { InitConsole.Redirect(); }
+            catch ( Exception e ) when ( e is EntryPointNotFoundException || e is DllNotFoundException ) { }
             Console.WriteLine( value );
         }
 

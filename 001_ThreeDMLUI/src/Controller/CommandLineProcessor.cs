@@ -73,6 +73,7 @@ namespace ThreeDML.UI.Controller
                         }
                         else
                         {
+                            Model.NewProject();
                             ServiceLocator.Get<ProjectSourcesPresenter>().AddSourceFromFile(arguments.FirstParam,
                                 _3DMLProjectSource.CreateMeshLayer, Strings.ProjectSourcesPresenter_ErrorLoadingMeshLayer);
                             // A bare mesh file gets a throwaway project path and an output next to
@@ -84,7 +85,7 @@ namespace ThreeDML.UI.Controller
                         {
                             Model.Project.OutputPath = arguments.Output3DMLPath;
                         }
-                        ServiceLocator.Get<Create3DMLPresenter>().Create3DML(faceScreenLock: false, silent: true);
+                        ServiceLocator.Get<Create3DMLPresenter>().Create3DML(resume: false, batchMode: true);
                         // The exit code equals the number of errors reported through the silent
                         // dialog controller, so zero means success.
                         Environment.ExitCode = commonDialog.ErrorCount;

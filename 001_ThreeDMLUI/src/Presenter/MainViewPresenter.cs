@@ -34,6 +34,22 @@ namespace ThreeDML.UI.Presenter
                         PhotoMesh = UIBase.ServiceLocator.Get<PhotoMeshController>();
                 }
 
+		/// <summary>
+		/// Takes the viewer's objects and attaches the viewer handlers once; later calls do nothing.
+		/// </summary>
+		public void Init3DView()
+		{
+			if (SGWorld != null)
+				return;
+			SGWorld = TerraExplorerX.GlobeHost.Instance;
+			SGWorld70 = TerraExplorerX.GlobeHost.Instance;
+			UIBase.ServiceLocator.Register<TerraExplorerX.SGWorld65>(SGWorld);
+			UIBase.ServiceLocator.Register<TerraExplorerX.SGWorld70>(SGWorld70);
+			SGWorld.OnObjectAction += SGWorld_OnObjectAction;
+			Model.TEViewController.OnTerrainChanged += TEViewController_OnTerrainChanged;
+			Model.TEViewController.OnInputModeChanged += TEViewController_OnInputModeChanged;
+		}
+
 		public void ShowProjectSettings()
 		{
 			ActivatePresenter<ProjectSettingsPresenter>();
