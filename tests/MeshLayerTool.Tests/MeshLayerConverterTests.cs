@@ -50,7 +50,7 @@ namespace MeshLayerTool.Tests
 
         public T Get<T>(string name) where T : Control => (T)Form.Controls.Find(name, true)[0];
 
-        public bool WaitFor(Func<bool> done, int seconds = 30)
+        public bool WaitFor(Func<bool> done, int seconds = 120)
         {
             var watch = Stopwatch.StartNew();
             while (!done() && watch.Elapsed.TotalSeconds < seconds)

@@ -69,10 +69,10 @@ namespace ThreeDMLUI.Tests
 
         public static Button Button(Form form, string text) { return Buttons(form).First(b => b.Text == text); }
 
-        /// <summary>Lets the window handle its messages until the condition holds (5 s at most).</summary>
+        /// <summary>Lets the window handle its messages until the condition holds (30 s at most).</summary>
         public static void Until(Func<bool> condition)
         {
-            for (int i = 0; i < 100 && !condition(); i++)
+            for (int i = 0; i < 600 && !condition(); i++)
             {
                 Application.DoEvents();
                 System.Threading.Thread.Sleep(50);

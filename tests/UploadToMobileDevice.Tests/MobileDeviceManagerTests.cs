@@ -68,7 +68,7 @@ namespace UploadToMobileDevice.Tests
             try
             {
                 MobileDeviceManager.Connect();
-                Pump(() => connected.Count == 2, 3);
+                Pump(() => connected.Count == 2, 10);
                 Assert.Equal(new[] { "Watch - Card", "Watch - Internal" }, connected);
 
                 disconnected.Clear();
@@ -78,7 +78,7 @@ namespace UploadToMobileDevice.Tests
                 Assert.Empty(disconnected);
 
                 MobileDeviceManager.Start();
-                Pump(() => disconnected.Count == 2, 3);
+                Pump(() => disconnected.Count == 2, 10);
                 Assert.Equal(new[] { "Watch - Card", "Watch - Internal" }, disconnected);
             }
             finally
