@@ -19,8 +19,28 @@ namespace TerraExplorerX
     using System.Xml;
     using System.Xml.Linq;
 
+    public class SGWorld65Class : SGWorld65
+    {
+        readonly SGWorld65 host = GlobeHost.Instance;
+        public IProjectTree65 ProjectTree => host.ProjectTree;
+        public ICreator65 Creator => host.Creator;
+        public ICommand65 Command => host.Command;
+        public INavigate65 Navigate => host.Navigate;
+        public ICoordServices65 CoordServices => host.CoordServices;
+        public event _ISGWorld65Events_OnObjectActionEventHandler OnObjectAction
+        {
+            add { host.OnObjectAction += value; }
+            remove { host.OnObjectAction -= value; }
+        }
+    }
+
     public class SGWorld66Class : ISGWorld66
     {
+    }
+
+    public class SGWorld70Class : SGWorld70
+    {
+        public ISGServer70 SGServer => ((SGWorld70)GlobeHost.Instance).SGServer;
     }
 
     public class SGWorld73Class : ISGWorld73

@@ -36,8 +36,8 @@ namespace ThreeDML.UI.Controller
     public class TEViewController : ITEViewController, IAltitudeService
     {
         private static readonly ILog _log = Logger.CreateLoggerForCurrentClass();
-        private readonly SGWorld65 _host = GlobeHost.Instance;
-        private readonly SGWorld80 _host80 = GlobeHost.Instance;
+        private readonly SGWorld65 _host = new SGWorld65Class();
+        private readonly SGWorld80 _host80 = new SGWorld80Class();
         private readonly Dictionary<object, string> _layers = new Dictionary<object, string>();
 
         public event Action OnTerrainChanged = delegate { };

@@ -41,8 +41,8 @@ namespace ThreeDML.UI.Presenter
 		{
 			if (SGWorld != null)
 				return;
-			SGWorld = TerraExplorerX.GlobeHost.Instance;
-			SGWorld70 = TerraExplorerX.GlobeHost.Instance;
+			SGWorld = new TerraExplorerX.SGWorld65Class();
+			SGWorld70 = new TerraExplorerX.SGWorld70Class();
 			UIBase.ServiceLocator.Register<TerraExplorerX.SGWorld65>(SGWorld);
 			UIBase.ServiceLocator.Register<TerraExplorerX.SGWorld70>(SGWorld70);
 			SGWorld.OnObjectAction += SGWorld_OnObjectAction;
