@@ -138,7 +138,10 @@ namespace ThreeDML
                 if (token.CancelationRequested) return;
                 token.Report(i, sources.Count, sources[i].Title);
                 if (!File.Exists(sources[i].Path)) throw new FileNotFoundException("Source file not found: " + sources[i].Path, sources[i].Path);
-                using (var stream = File.OpenRead(sources[i].Path)) stream.CopyTo(Stream.Null);
+                var buffer = new byte[1 << 20];
+                using (var stream = File.OpenRead(sources[i].Path))
+                    while (stream.Read(buffer, 0, buffer.Length) > 0)
+                        if (token.CancelationRequested) return;
             }
             if (token.CancelationRequested) return;
             var p = ModelsLayersSources.Select(m => m.Placement.Select(Number).ToArray()).FirstOrDefault(v => v.Any(x => x.HasValue));
