@@ -78,9 +78,9 @@ namespace ImportFBXTool
 
     internal static void HideParsingBIM( )
     {
-      // Waits until the background thread shows the form, so its modal loop has begun before the
-      // first form is re-enabled and the dialog is dispatched.
-      while ( pf == null || !pf.Visible )
+      // Waits (5 s at most) until the background thread shows the form, so its modal loop has begun
+      // before the first form is re-enabled and the dialog is dispatched.
+      for ( int i = 0; i < 100 && ( pf == null || !pf.Visible ); i++ )
         System.Threading.Thread.Sleep( 50 );
       Application.OpenForms[ 0 ].Enabled = true;
       // BeginInvoke runs the flag reset and Dispose on the dialog's own thread.
