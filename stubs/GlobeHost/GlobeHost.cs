@@ -436,7 +436,7 @@ namespace TerraExplorerX
         readonly Dictionary<int, bool> checkedStates = new Dictionary<int, bool>();
         readonly Dictionary<int, object> values = new Dictionary<int, object>();
 
-        public bool CanExecute(int CommandID, object parameter) => true;
+        public bool CanExecute(int CommandID, object parameter) => throw new NotSupportedException();
 
         /// <summary>Runs a command: toggles its checked state and keeps its parameter as its value.</summary>
         public void Execute(int CommandID, object parameters)

@@ -2,7 +2,8 @@
 // converter's command line (-cmd convert -in -out -f 3dml|b3dm|i3s|3mxb|VL ...), reads the input (the .3dml
 // stand-in JSON, a 3D Tiles tileset.json, or another mesh file taken as opaque), writes the output of the
 // format asked for, and prints one JSON line per message: {"Progress":n,"Type":t,"Message":"..","Params":[..]}
-// (Type 1 info, 3 warning, 4 error). Exit code 0 on success, 1 on any error.
+// (Type 1 info, 3 warning, 4 error). Exit code 0 on success, 1 on any error. -wktout only names the output's
+// coordinate system: nothing is reprojected.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -120,7 +121,7 @@ namespace SLMeshConverter
                     Write(output, Make3dml(title, wktOut ?? wkt, input, placement));
                     break;
                 case "b3dm":
-                    if (Directory.Exists(output) || !Path.HasExtension(output))
+                    if (!output.EndsWith(".o3dml", StringComparison.OrdinalIgnoreCase))
                     {
                         Directory.CreateDirectory(output);
                         var root = new JObject { ["geometricError"] = (double?)tileset?["geometricError"] ?? 0, ["refine"] = "REPLACE" };

@@ -25,7 +25,7 @@ static class Program
             if (!File.Exists(input)) throw new FileNotFoundException("Input not found: " + input);
             JObject model = JObject.Parse(File.ReadAllText(input));
             var placement = (JObject)(model["Placement"] ?? (model["Placement"] = new JObject()));
-            double Number(string key) => double.Parse(options[key], CultureInfo.InvariantCulture);
+            double Number(string key) => double.Parse(options[key], NumberStyles.Float, CultureInfo.InvariantCulture);
             double Old(string key, double dflt) => (double?)placement[key] ?? dflt;
             if (options.TryGetValue("slmatrix", out string matrixFile))
             {

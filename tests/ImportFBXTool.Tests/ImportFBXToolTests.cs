@@ -57,7 +57,7 @@ public class ImportFBXToolTests : IDisposable
   [Fact]
   public void Cancel_StopsTheRunAndRemovesThePartialOutput( )
   {
-    var big = Model( "big", 100L * 1024 * 1024 );
+    var big = Model( "big", 8L * 1024 * 1024 * 1024 ); // sparse: no disk is used
     var form = new ProcessingForm( null );
     var timer = new Timer { Interval = 300 };
     bool partialSeen = false;

@@ -21,6 +21,15 @@ namespace MeshLayerTool.Tests
         readonly Timer timer = new Timer { Interval = 50 };
         readonly Dictionary<Form, int> waited = new Dictionary<Form, int>();
 
+        /// <summary>The form's exceptions on the UI thread. Mono's X11 driver at times paints a control that is
+        /// being disposed; that error of the toolkit must not end the message loops, so it is left out.</summary>
+        public static readonly List<Exception> Errors = new List<Exception>();
+
+        static FormDriver()
+        {
+            Application.ThreadException += (s, e) => { if (!(e.Exception.StackTrace ?? "").Contains("XplatUIX11")) Errors.Add(e.Exception); };
+        }
+
         /// <summary>host: as started with -RunApp TerraExplorer (and -Mode ImportMeshLayer when import);
         /// the flags are the process's own, so the fields they set are set here.</summary>
         public FormDriver(bool host = false, bool import = false)
@@ -76,6 +85,7 @@ namespace MeshLayerTool.Tests
             ui.Get<TextBox>("textOutputFolder").Text = output;
             ui.Get<Button>("Create").PerformClick();
             Assert.True(ui.WaitFor(() => ui.Messages.Count > 0 && (closes ? ui.Form.IsDisposed : ui.Get<Button>("Create").Enabled)));
+            Assert.Empty(FormDriver.Errors);
             return ui.Messages.Last();
         }
 

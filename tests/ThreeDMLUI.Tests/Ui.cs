@@ -32,6 +32,14 @@ namespace ThreeDMLUI.Tests
     static class Ui
     {
         public static Answers Answers;
+        private static readonly List<Exception> Errors = new List<Exception>();
+
+        static Ui()
+        {
+            // Main sends UI-thread exceptions to its handler; here they fail the test, but for Mono's X11 driver
+            // painting a control that is being disposed, an error of the toolkit, not of the program.
+            Application.ThreadException += (s, e) => { if (!(e.Exception.StackTrace ?? "").Contains("XplatUIX11")) Errors.Add(e.Exception); };
+        }
 
         public static void Run(Action<MainView> steps)
         {
@@ -49,6 +57,8 @@ namespace ThreeDMLUI.Tests
                 finally { if (view.Visible) view.Close(); }
             }));
             ServiceLocator.Get<MainViewPresenter>().Activate();
+            if (failure == null && Errors.Count > 0) failure = Errors[0];
+            Errors.Clear();
             if (failure != null) throw new Exception(failure.Message, failure);
         }
 

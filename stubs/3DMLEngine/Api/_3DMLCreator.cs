@@ -85,7 +85,6 @@ namespace _3DML.Api
                   return;
                 done += n;
                 OnProgress?.Invoke( ( double )done / total );
-                Thread.Sleep( 10 ); // paces the read as a real build would, so a run can be followed and cancelled
               }
             }
           }
