@@ -310,10 +310,9 @@ namespace TerraExplorerX
         {
             var item = Item(ItemID);
             var siblings = item.Parent?.Children;
-            int next = siblings == null ? -1 : siblings.IndexOf(item) + (Code == ItemCode.PREVIOUS ? -1 : 1);
+            int next = siblings == null ? -1 : siblings.IndexOf(item) + 1;
             switch (Code)
             {
-                case ItemCode.ROOT: return RootID;
                 case ItemCode.SELECTED: return selected;
                 case ItemCode.CHILD: return item.Children.Count > 0 ? item.Children[0].ID : "";
                 case ItemCode.PARENT: return item.Parent?.ID ?? "";

@@ -9,9 +9,7 @@ namespace TerraExplorerX
 
     public enum ItemCode
     {
-        ROOT = 0,
         NEXT = 1,
-        PREVIOUS = 2,
         CHILD = 3,
         PARENT = 4,
         SELECTED = 5,

@@ -2,7 +2,7 @@
 // served: the platform is reported unsupported and every call does nothing.
 namespace Microsoft.WindowsAPICodePack.Taskbar
 {
-    public enum TaskbarProgressBarState { NoProgress = 0, Indeterminate = 1, Normal = 2, Error = 4, Paused = 8 }
+    public enum TaskbarProgressBarState { }
 
     public class TaskbarManager
     {
