@@ -29,11 +29,6 @@ namespace ThreeDML.Acute
             if (path.EndsWith("LODTreeExport.xml", StringComparison.OrdinalIgnoreCase)) return new LodTreeParser(path);
             return null;
         }
-
-        internal static Projection FromWkt(string wkt)
-        {
-            return string.IsNullOrWhiteSpace(wkt) ? Projection.Unknown : new Projection(wkt, false);
-        }
     }
 
     /// <summary>Reads a built .3dml: its projection, its sources as nodes and its mesh sources as tiles.</summary>
@@ -41,7 +36,7 @@ namespace ThreeDML.Acute
     {
         private readonly JObject _model;
         public _3DMLParser(string path) { _model = JObject.Parse(File.ReadAllText(path)); }
-        public Projection GetProjection() { return MeshParserExtensions.FromWkt((string)_model["ProjectionWKT"]); }
+        public Projection GetProjection() { return new Projection((string)_model["ProjectionWKT"]); }
         public long GetNodesCount() { return (_model["Sources"] as JArray)?.Count ?? 0; }
         public long GetTilesCount() { return (_model["Sources"] as JArray)?.Count(s => (string)s["Kind"] == "Mesh") ?? 0; }
     }
@@ -51,7 +46,7 @@ namespace ThreeDML.Acute
     {
         private readonly XElement _root;
         public LodTreeParser(string path) { _root = XDocument.Load(path).Root; }
-        public Projection GetProjection() { return MeshParserExtensions.FromWkt((string)_root.Element("SRS")); }
+        public Projection GetProjection() { return new Projection((string)_root.Element("SRS")); }
         public long GetNodesCount() { return _root.Descendants("Node").Count(); }
         public long GetTilesCount() { return _root.Elements("Tile").Count(); }
     }
@@ -86,14 +81,15 @@ namespace ThreeDML.Acute
                     : srs.StartsWith("EPSG:", StringComparison.OrdinalIgnoreCase) && int.TryParse(srs.Substring(5), out srid) ? new Projection(srid)
                     : new Projection(srs, false);
                 var tiles = Directory.GetDirectories(_input, "*", SearchOption.AllDirectories)
-                    .Where(d => Directory.GetFiles(d, "*.osgb").Length > 0).OrderBy(d => d).ToList();
+                    .Select(d => new { Folder = d, Files = Directory.GetFiles(d, "*.osgb") })
+                    .Where(t => t.Files.Length > 0).OrderBy(t => t.Folder).ToList();
                 var root = new XElement("LODTree", new XElement("SRS", projection == null ? string.Empty : projection.WKT));
                 for (int i = 0; i < tiles.Count; i++)
                 {
                     if (SynchronizationToken.CancelationRequested) return;
-                    SynchronizationToken.Report(i, tiles.Count, Path.GetFileName(tiles[i]));
-                    root.Add(new XElement("Tile", new XAttribute("Name", Path.GetFileName(tiles[i])),
-                        Directory.GetFiles(tiles[i], "*.osgb").OrderBy(f => f).Select(f => new XElement("Node", f))));
+                    SynchronizationToken.Report(i, tiles.Count, Path.GetFileName(tiles[i].Folder));
+                    root.Add(new XElement("Tile", new XAttribute("Name", Path.GetFileName(tiles[i].Folder)),
+                        tiles[i].Files.OrderBy(f => f).Select(f => new XElement("Node", f))));
                 }
                 Directory.CreateDirectory(_output);
                 root.Save(Path.Combine(_output, "LODTreeExport.xml"));

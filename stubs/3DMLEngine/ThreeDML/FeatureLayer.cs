@@ -40,7 +40,7 @@ namespace ThreeDML.FeatureLayer
 
         public Projection GetProjection()
         {
-            return string.IsNullOrWhiteSpace(_reader.Projection) ? Projection.Unknown : new Projection(_reader.Projection, false);
+            return new Projection(_reader.Projection);
         }
 
         public GeometryType GetGeometryType()
