@@ -31,13 +31,16 @@ namespace UIBase
             get { return new Projection(); }
         }
 
-        /// <summary>A projection from its EPSG code; the codes known without a database are 4326 and 3857.</summary>
+        /// <summary>A projection from its EPSG code; the codes known without a database are 4326, 3857 and the
+        /// WGS 84 / UTM zones (326xx north, 327xx south).</summary>
         public Projection(int srid)
         {
             switch (srid)
             {
                 case 4326: wkt = GeographicCoordinateSystem.WGS84.WKT; break;
                 case 3857: wkt = ProjectedCoordinateSystem.WebMercator.WKT; break;
+                case int utm when utm > 32600 && utm <= 32660 || utm > 32700 && utm <= 32760:
+                    wkt = ProjectedCoordinateSystem.WGS84_UTM(utm % 100, utm < 32700).WKT; break;
                 default: throw new ArgumentOutOfRangeException(nameof(srid), srid, "Unknown coordinate system code");
             }
         }
@@ -88,6 +91,12 @@ namespace UIBase
         public void SetDescription(string text)
         {
             description = text;
+        }
+
+        /// <summary>The description, which is what a property grid shows.</summary>
+        public override string ToString()
+        {
+            return GetDescription();
         }
 
         /// <summary>Shows the coordinate-system picker; null when the user cancels.</summary>

@@ -536,20 +536,22 @@ namespace TerraExplorerX
             this.coordServices = coordServices;
         }
 
-        /// <summary>The URI of the open project file; empty while none is open.</summary>
+        /// <summary>The URI of the open project file, or the server terrain's name; empty while none is open.</summary>
         public string Name { get; private set; } = "";
 
         /// <summary>Opens a .fly project: its items replace the tree's content, and its WKT, when given,
-        /// becomes the source coordinate system.</summary>
+        /// becomes the source coordinate system. A server terrain, &lt;db&gt;@&lt;server&gt;, has no server
+        /// to stream from here and opens as an empty globe.</summary>
         public void Open(string ProjectURL)
         {
-            var path = Path.GetFullPath(ProjectURL.StartsWith("file:", StringComparison.OrdinalIgnoreCase) ? new Uri(ProjectURL).LocalPath : ProjectURL);
-            var fly = XElement.Load(path);
+            var served = ProjectURL.Contains("@") && ProjectURL.IndexOfAny(new[] { '/', '\\' }) < 0;
+            var path = served ? ProjectURL : Path.GetFullPath(ProjectURL.StartsWith("file:", StringComparison.OrdinalIgnoreCase) ? new Uri(ProjectURL).LocalPath : ProjectURL);
+            var fly = served ? new XElement("Fly") : XElement.Load(path);
             foreach (var item in tree.Root.Children.ToList())
                 tree.DeleteItem(item.ID);
             tree.Load(fly, tree.Root);
             coordServices.source.WellKnownText = (string)fly.Attribute("WKT") ?? coordServices.source.WellKnownText;
-            Name = new Uri(path).AbsoluteUri;
+            Name = served ? path : new Uri(path).AbsoluteUri;
         }
     }
 

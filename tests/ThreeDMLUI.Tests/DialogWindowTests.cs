@@ -83,5 +83,24 @@ namespace ThreeDMLUI.Tests
                 Assert.Throws<System.ArgumentException>(() => host.ProjectTree.GetItemName(id));
             });
         }
+
+        [Fact]
+        public void ViewerObjectsShowTheirIconsAndALocationNoCheckBox()
+        {
+            var project = Path.Combine(Fixture.NewFolder(), "city.3dmp");
+            Fixture.Start();
+            Fixture.Model.NewProject();
+            Fixture.Model.SaveProject(project);
+            File.WriteAllText(project + ".fly", "<Fly><Item Name=\"Objects\" Type=\"Group\"><Item Name=\"Place\" Type=\"OT_LOCATION\" />" +
+                "<Item Name=\"Hole\" Type=\"OT_HOLE_ON_TERRAIN\" Visible=\"0\" /></Item></Fly>");
+            Ui.Run(view =>
+            {
+                Ui.Answers.Paths.Enqueue(project);
+                Ui.Click(view, "btnOpenProject");
+                var objects = Ui.Find<TreeView>(view).Nodes[1].Nodes.Cast<TreeNode>().ToList();
+                Assert.Equal(new[] { -1, 0 }, objects.Select(n => n.StateImageIndex));
+                Assert.All(objects, n => Assert.True(n.ImageIndex > 0));
+            });
+        }
     }
 }

@@ -166,6 +166,21 @@ namespace UIBase.Tests
             Assert.True(new Projection("") == Projection.Unknown);
         }
 
+        [Fact]
+        public void ProjectionFromCodeKnowsTheWgs84UtmZones()
+        {
+            Assert.Equal("WGS 84 / UTM zone 36N", new Projection(32636).GetDescription());
+            Assert.Equal("WGS 84 / UTM zone 36S", new Projection(32736).GetDescription());
+            Assert.ThrowsAny<ArgumentException>(() => new Projection(32661));
+        }
+
+        [Fact]
+        public void PropertyGridShowsTheProjectionsDescription()
+        {
+            var wgs84 = new Projection(4326);
+            Assert.Equal("WGS 84", System.ComponentModel.TypeDescriptor.GetConverter(wgs84).ConvertToString(wgs84));
+        }
+
         enum OtherUnits { Meters, Feet }
 
         [Fact]

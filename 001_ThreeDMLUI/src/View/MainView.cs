@@ -12,17 +12,20 @@ using ThreeDML.UI.ViewInterface;
 namespace ThreeDML.UI.View
 {
     /// <summary>
-    /// The main window: two button bars (the project bar is off while no project is open), the layer tree
-    /// with the viewer objects, the property grid and the panel the viewer draws in.
+    /// The main window: three button bars (the project and connect bars are off while no project is open), the
+    /// layer tree with the viewer objects, the property grid and the panel the viewer draws in.
     /// </summary>
     public class MainView : Form, IMainView
     {
         private readonly ToolStrip _fileBar = new ToolStrip();
         private readonly RibbonBar _projectBar = new RibbonBar { LayoutStyle = ToolStripLayoutStyle.Flow };
+        // The server-connect button has a bar of its own: the presenter sizes that bar to the button's text.
+        private readonly RibbonBar _connectBar = new RibbonBar();
         private readonly ToolStripDropDownButton _recent = new ToolStripDropDownButton("Recent");
         private readonly Dictionary<string, ButtonItem> _buttons = new Dictionary<string, ButtonItem>();
         private readonly List<ButtonItem> _teButtons = new List<ButtonItem>();
-        private readonly TreeView _tree = new TreeView { Dock = DockStyle.Fill, CheckBoxes = true, HideSelection = false };
+        // Check boxes are state images (0 clear, 1 checked), so a node can have none; icon 0 is the layers' blank one.
+        private readonly TreeView _tree = new TreeView { Dock = DockStyle.Fill, HideSelection = false, ImageList = new ImageList { ColorDepth = ColorDepth.Depth32Bit }, StateImageList = new ImageList() };
         private readonly TreeNode _layers = new TreeNode("Layers"), _objects = new TreeNode(Strings.MainView_TEObjectsGroup);
         private readonly PropertyGrid _grid = new PropertyGrid { Dock = DockStyle.Fill };
         private Point _menuAt;
@@ -44,17 +47,26 @@ namespace ThreeDML.UI.View
             _buttons.Add(preview.Name, preview);
             var connect = new ButtonItem("btnSGConnect", Strings.SG_ServerStatusDisconnected) { CommandParameter = "2309" };
             _teButtons.Add(connect);
-            _projectBar.Items.AddRange(new ToolStripItem[] { preview, connect });
+            _projectBar.Items.Add(preview);
+            _connectBar.Items.Add(connect);
             foreach (var button in _teButtons)
                 button.Click += (s, e) => OnTECommand((ButtonItem)s, ((ButtonItem)s).CommandParameter.ToString());
 
+            _tree.ImageList.Images.Add(new Bitmap(16, 16));
+            foreach (var state in new[] { ButtonState.Normal, ButtonState.Checked })
+            {
+                var box = new Bitmap(16, 16);
+                using (var graphics = Graphics.FromImage(box)) ControlPaint.DrawCheckBox(graphics, 1, 1, 13, 13, state);
+                _tree.StateImageList.Images.Add(box);
+            }
             _tree.Nodes.AddRange(new[] { _layers, _objects });
             _tree.AfterSelect += (s, e) => OnProjectTreeSelectionChanged();
-            _tree.AfterCheck += (s, e) =>
+            _tree.NodeMouseClick += (s, e) =>
             {
-                if (e.Action == TreeViewAction.Unknown) return;
+                if (_tree.HitTest(e.Location).Location != TreeViewHitTestLocations.StateImage) return;
+                e.Node.StateImageIndex = 1 - e.Node.StateImageIndex;
                 _tree.SelectedNode = e.Node;
-                OnSourceChecked(e.Node.Checked);
+                OnSourceChecked(e.Node.StateImageIndex == 1);
             };
             _tree.NodeMouseDoubleClick += (s, e) => { _tree.SelectedNode = e.Node; OnSourceDoubleClicked(); };
             _tree.MouseUp += (s, e) =>
@@ -84,6 +96,7 @@ namespace ThreeDML.UI.View
                 Text = ConfigurationCB.Instance.MainView_TEView ? string.Empty : Strings.MainView_TEViewDisabled
             });
             Controls.Add(main);
+            Controls.Add(_connectBar);
             Controls.Add(_projectBar);
             Controls.Add(_fileBar);
         }
@@ -134,7 +147,7 @@ namespace ThreeDML.UI.View
         }
 
         public void SetTitle(string title) { Text = title; }
-        public bool RibbonDisabled { set { _projectBar.Enabled = !value; } }
+        public bool RibbonDisabled { set { _projectBar.Enabled = _connectBar.Enabled = !value; } }
         public bool UndoEnabled { set { _buttons["btnUndo"].Enabled = value; } }
         public bool RedoEnabled { set { _buttons["btnRedo"].Enabled = value; } }
         public bool PreviewEnabled { set { _buttons["btnPreview"].Enabled = value; } }
@@ -149,12 +162,18 @@ namespace ThreeDML.UI.View
 
         public void ProjectTreeSetTEObjects(IEnumerable<TEObject> objects)
         {
-            Fill(_objects, objects.Select(o => new TreeNode(o.Name) { Tag = o, Checked = o.Checked }));
+            var icons = _tree.ImageList.Images;
+            while (icons.Count > 1) icons.RemoveAt(1);
+            Fill(_objects, objects.Select(o =>
+            {
+                icons.Add(o.Image);
+                return new TreeNode(o.Name, icons.Count - 1, icons.Count - 1) { Tag = o, StateImageIndex = o.CheckBoxVisible ? Convert.ToInt32(o.Checked) : -1 };
+            }));
         }
 
         public IEnumerable<_3DMLProjectSource> Sources
         {
-            set { Fill(_layers, value.Select(s => new TreeNode(s.Title) { Tag = s, Checked = s.ViewIn3D })); }
+            set { Fill(_layers, value.Select(s => new TreeNode(s.Title) { Tag = s, StateImageIndex = Convert.ToInt32(s.ViewIn3D) })); }
         }
 
         private static void Fill(TreeNode parent, IEnumerable<TreeNode> nodes)

@@ -11,7 +11,7 @@ namespace ThreeDML.UI.View
     /// </summary>
     public class ViewForm : Form
     {
-        private readonly TableLayoutPanel _rows = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 3, AutoScroll = true };
+        private readonly TableLayoutPanel _rows = new TableLayoutPanel { Dock = DockStyle.Top, AutoSize = true, ColumnCount = 3, AutoScroll = true };
         private readonly FlowLayoutPanel _buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 36 };
         private bool _closing;
 
