@@ -402,8 +402,10 @@ namespace MeshLayerTool
             }
             args += $" -out \"{_OutputFilePath}\"";
             args += $" -f {sOutFormat}";
-            args += $" -vdat " + (chkVerticalProjection.Enabled && chkVerticalProjection.Checked ? "convert_z" : "copy_z");
-            args += $" -draco " + (chkDraco.Enabled && chkDraco.Checked ? "1" : "0");
+            // The ticks are read, not Enabled: the form disables the boxes during a run, and the
+            // automatic factor's second pass starts mid-run. Draco is offered for 3D Tiles and I3S.
+            args += $" -vdat " + (chkVerticalProjection.Checked ? "convert_z" : "copy_z");
+            args += $" -draco " + ((sOutFormat == "b3dm" || sOutFormat == "i3s") && chkDraco.Checked ? "1" : "0");
             // 0 means no -rf is passed at all. It is set either from the custom factor or from the
             // validation result.
             if (m_dFactorAverage != 0)

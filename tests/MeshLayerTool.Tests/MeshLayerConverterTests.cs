@@ -151,18 +151,23 @@ namespace MeshLayerTool.Tests
         }
 
         [Fact]
-        public void AutomaticFactorValidatesFirstThenConvertsWithTheFactor()
+        public void AutomaticFactorValidatesFirstThenConvertsWithTheFactorAndTheTickedBoxes()
         {
             var dir = NewFolder();
             var input = Path.Combine(dir, "tiles.json");
             File.WriteAllText(input, "{\"root\":{\"geometricError\":200,\"children\":[{\"geometricError\":50},{\"geometricError\":100}]}}");
             using (var ui = new FormDriver())
             {
-                Assert.Equal("The mesh layer was exported successfully.", Convert(ui, input, dir));
+                ui.Get<TextBox>("textMeshModel").Text = input;
+                ui.Get<ComboBox>("cbxOutputFormat").SelectedItem = "I3S (SLPK)";
+                ui.Get<CheckBox>("chkVerticalProjection").Checked = ui.Get<CheckBox>("chkDraco").Checked = true;
+                Assert.Equal("The mesh layer was exported successfully.", Convert(ui, null, dir));
                 Assert.Single(ui.Messages);
                 Assert.True(File.Exists(Path.Combine(dir, "mesh.validate.json")));
                 Assert.Equal(3.0.ToString(), ui.Get<TextBox>("textBoxFactor").Text);
-                Assert.True(File.Exists(Path.Combine(dir, "tiles.3dml")));
+                Assert.True(File.Exists(Path.Combine(dir, "tiles.slpk")));
+                var second = File.ReadAllLines(FormDriver.Log.GetDeafultLogFileName()).Last(l => l.Contains("SLMeshConverter.exe") && l.Contains(dir));
+                Assert.Contains(" -f i3s -vdat convert_z -draco 1 -rf 3 ", second);
             }
         }
 
