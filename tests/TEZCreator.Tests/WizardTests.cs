@@ -204,6 +204,7 @@ namespace TEZCreator.Tests
         [Fact]
         public void ServerConnectionExtensionsCopyOnlyTheTickedDlls()
         {
+            Helper.SGSConnectionDLLs.Clear();
             Helper.SGSConnectionDLLs.AddRange(new[] { File("ext/a.dll"), File("ext/b.dll") });
             try
             {
@@ -221,7 +222,7 @@ namespace TEZCreator.Tests
         {
             var globe = Choose<__1_PackageAndConfigureGlobeData>(start.cb_LocalProjectData);
             Choose<__5_TerraExplorerOptions>(start.cb_TeOptions);
-            globe.AddGlobeDataManually(File("a/one.fly"), "One", false, true, false, false);
+            globe.AddGlobeDataManually(File("a/one.fly"), "One", false, true, false, true);
             var save = WizardController.GetWizardPageOfType<_10_SaveTEZ>();
             save.txt_saveLocation.Text = Path.Combine(tmp, "out.tez");
             Assert.True(save.OnCompletion());
@@ -233,6 +234,7 @@ namespace TEZCreator.Tests
                 Assert.Contains("StartPage/texp_default.htm", names);
                 Assert.Contains("StartPage/Config.xml", names);
                 Assert.Contains("TEOptions/Tool.xml", names);
+                Assert.Matches(@"<AutoStart>fly_[0-9a-f-]{36}\\one\.fly</AutoStart>", new StreamReader(zip["StartPage/Config.xml"].OpenReader()).ReadToEnd());
             }
         }
 
@@ -298,11 +300,19 @@ namespace TEZCreator.Tests
             string opener = File("bin/xdg-open", "#!/bin/sh\necho \"$1\" > \"$(dirname \"$0\")/opened\"\n");
             System.Diagnostics.Process.Start("chmod", "+x " + opener).WaitForExit();
             string path = Environment.GetEnvironmentVariable("PATH");
-            Environment.SetEnvironmentVariable("PATH", Path.GetDirectoryName(opener) + ":" + path);
+            Environment.SetEnvironmentVariable("PATH", tmp);
             try
             {
+                // Without an opener the wizard still goes on to reset.
                 Helper.SaveLocation = Path.Combine(tmp, "out.tez");
                 var complete = WizardController.GetWizardPageOfType<_12_TEZCreationComplete>();
+                complete.cb_openFolder.Checked = complete.cb_createAnother.Checked = true;
+                complete.OnCompletion();
+                Assert.Equal("", Helper.SaveLocation);
+
+                Environment.SetEnvironmentVariable("PATH", Path.GetDirectoryName(opener) + ":" + path);
+                Helper.SaveLocation = Path.Combine(tmp, "out.tez");
+                complete = WizardController.GetWizardPageOfType<_12_TEZCreationComplete>();
                 complete.cb_openFolder.Checked = true;
                 complete.OnCompletion();
                 string opened = Path.Combine(tmp, "bin", "opened");

@@ -109,11 +109,16 @@ namespace TEZCreator
             if (OnFinishOpenFolderWithCreatedFile)
             {
                 // The /select switch opens the folder with the created file highlighted; where
-                // there is no explorer.exe, xdg-open opens the folder.
-                if (Environment.OSVersion.Platform == PlatformID.Unix)
-                    Process.Start("xdg-open", string.Format("\"{0}\"", System.IO.Path.GetDirectoryName(Helper.SaveLocation)));
-                else
-                    Process.Start("explorer.exe", string.Format("/select,\"{0}\"", Helper.SaveLocation));
+                // there is no explorer.exe, xdg-open opens the folder. Without an opener the
+                // folder stays closed and the wizard goes on.
+                try
+                {
+                    if (Environment.OSVersion.Platform == PlatformID.Unix)
+                        Process.Start("xdg-open", string.Format("\"{0}\"", System.IO.Path.GetDirectoryName(Helper.SaveLocation)));
+                    else
+                        Process.Start("explorer.exe", string.Format("/select,\"{0}\"", Helper.SaveLocation));
+                }
+                catch (System.ComponentModel.Win32Exception) { }
             }
             if (OnFinishResetWizard)
             {

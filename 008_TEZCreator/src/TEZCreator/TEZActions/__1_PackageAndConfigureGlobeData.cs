@@ -628,13 +628,13 @@ namespace TEZCreator.TEZActions
                 if (autoStartPath.Length > 0)
                 {
                     var adjustedPath = autoStartPath;
-                    // Only rooted paths, with a drive letter or UNC, are rewritten. A path through
-                    // PackagedFlys is cut to what follows that folder, so
+                    // Only rooted paths (drive letter, UNC or "/") are rewritten. A path through
+                    // PackagedFlys is cut, at either separator, to what follows that folder, so
                     // "C:\Pkg\PackagedFlys\fly_x\a.fly" becomes "fly_x\a.fly", which GetURL
                     // resolves against "../PackagedFlys/".
-                    if (autoStartPath[1] == ':' || (autoStartPath[0] == '\\' && autoStartPath[1] == '\\'))
+                    if (Path.IsPathRooted(autoStartPath))
                     {
-                        var brokenUpPath = autoStartPath.Split('\\');
+                        var brokenUpPath = autoStartPath.Split('\\', '/');
                         if (brokenUpPath.Length == 1) // filename only
                         {
                             adjustedPath = Path.GetFileName(autoStartPath);

@@ -9,7 +9,7 @@ namespace TEZCreator.TEZActions
 {
     /// <summary>
     /// Collects configuration entries as dotted keys and values, such as
-    /// "Skyline.TerraExplorer.StartPage.AutoStart", the form tools read them in.
+    /// "Company.Product.StartPage.AutoStart", the form tools read them in.
     /// </summary>
     public class __3_PackageToolConfigurations : UserControl, IValidation
     {
