@@ -13,7 +13,8 @@ static class Program
         ISLDotNetPlugin plugin = new Lib3DMLFunctions.Plugin3DMLFunctons();
         plugin.InitPlugin();
         var session = new SessionManagerInterop("", "");
-        string replyName = args[1].Contains("\"slmatrix\"") ? (string)Newtonsoft.Json.Linq.JObject.Parse(args[1])["in"] : "ReturnJSON";
+        string replyName = args[1].Contains("\"slmatrix\"") && Newtonsoft.Json.Linq.JObject.Parse(args[1]) is var flags
+            && ((string)flags["slmatrix"])?.ToLower() == "slmatrix" ? (string)flags["in"] : "ReturnJSON";
         var replied = new ManualResetEventSlim();
         PropertyChangedHandler onReply = name => replied.Set();
         session.AttachPropertyEvent(replyName, onReply);

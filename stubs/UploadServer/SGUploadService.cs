@@ -41,7 +41,7 @@ namespace UploadServer
 
         /// <summary>
         /// Writes the slice at sliceStart; a slice from another upload identifier starts the file anew, and a
-        /// slice may not leave a gap after what has arrived.
+        /// slice may not leave a gap after what has arrived nor take the user's files past the quota.
         /// </summary>
         public List<FileData> UploadSlice(string uploadIden, string relativePath, long sliceStart, long sliceSize, long totalSize, string fileHash, long modifiedTicks, string extraParams, Stream stream)
         {
@@ -54,6 +54,9 @@ namespace UploadServer
                 if (sliceStart > held.UploadedSize)
                     throw new InvalidOperationException("Slice at " + sliceStart + " leaves a gap after " + held.UploadedSize);
                 string file = Place("files", relativePath);
+                long before = File.Exists(file) ? new FileInfo(file).Length : 0;
+                if (GetStorageStatus().UsedBytes - before + Math.Max(anew ? 0 : before, sliceStart + sliceSize) > quotaBytes)
+                    throw new InvalidOperationException("Slice at " + sliceStart + " would pass the quota of " + quotaBytes + " bytes");
                 using (var target = new FileStream(file, anew ? FileMode.Create : FileMode.OpenOrCreate))
                 {
                     target.Position = sliceStart;

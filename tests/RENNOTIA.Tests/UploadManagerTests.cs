@@ -38,7 +38,7 @@ namespace RENNOTIA.Tests
             probe.Start();
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
-            server = new SGUploadServer(port, Path.Combine(folder, "server"), 50000000,
+            server = new SGUploadServer(port, Path.Combine(folder, "server"), 12000000,
                 new Dictionary<string, string> { { "demo", "secret" }, { "other", "pw" } });
             server.Start();
         }
@@ -182,7 +182,17 @@ namespace RENNOTIA.Tests
             manager.Connect(Login(), server.Url);
             Upload(MakeFile(100));
 
-            Assert.Equal("{\"UsedBytes\":100,\"QuotaBytes\":50000000,\"FreeBytes\":49999900}", manager.GetStorageStatus());
+            Assert.Equal("{\"UsedBytes\":100,\"QuotaBytes\":12000000,\"FreeBytes\":11999900}", manager.GetStorageStatus());
+        }
+
+        [Fact]
+        public void SliceThatWouldPassTheQuotaIsRefused()
+        {
+            manager.Connect(Login(), server.Url);
+            var sink = Upload(MakeFile(13000000));
+
+            Assert.Contains("would pass the quota", sink.Error);
+            Assert.Contains("\"UsedBytes\":12000000,", manager.GetStorageStatus());
         }
 
         [Fact]
@@ -190,8 +200,9 @@ namespace RENNOTIA.Tests
         {
             string file = MakeFile(100);
             Assert.Contains("Not connected", Upload(file).Error);
-            manager.Connect("SGSession=wrong", server.Url);
-            Assert.Contains("NotValid", Upload(file).Error);
+            manager.Connect(Login(), server.Url);
+            Assert.Contains("NotValid", Assert.Throws<WebException>(() => manager.Connect("SGSession=wrong", server.Url)).Message);
+            Assert.False(manager.IsConnected);
             string unreachable = "http://127.0.0.1:1/";
             Assert.Throws<WebException>(() => manager.Connect(Login(), unreachable));
             Assert.False(manager.IsConnected);

@@ -36,7 +36,7 @@ namespace RENNOTIA.UploadServiceAPI
 
         public void Connect(string cookie, string sgUrl, bool forPublish = true)
         {
-            Open(new SGUploadClient(sgUrl, cookie));
+            Open(new SGUploadClient(sgUrl, cookie), true);
         }
 
         public void ConnectWinAuth(string sgUrl)
@@ -44,10 +44,12 @@ namespace RENNOTIA.UploadServiceAPI
             Open(new SGUploadClient(sgUrl, null));
         }
 
-        private void Open(SGUploadClient connection)
+        private void Open(SGUploadClient connection, bool checkCookie = false)
         {
             Disconnect();
             connection.Ping();
+            if (checkCookie) // a call that needs a session: a cookie the server does not know is refused (NotValid)
+                connection.GetStorageStatus();
             client = connection;
         }
 
