@@ -15,10 +15,9 @@ namespace _3DMLFunctions
 
         public static string run(string file3dml, string outputFolder, object progress)
         {
-            JObject model = JObject.Parse(File.ReadAllText(file3dml));
-            JObject placement = model["Placement"] as JObject ?? throw new InvalidDataException("No placement in " + file3dml);
-            double P(string key, double dflt) => (double?)placement[key] ?? dflt;
-            double s = P("Scale", 1), yaw = P("Yaw", 0) * Math.PI / 180, pitch = P("Pitch", 0) * Math.PI / 180, roll = P("Roll", 0) * Math.PI / 180;
+            Model3DML model = Model3DML.Read(file3dml);
+            Placement3DML p = model.Placement ?? throw new InvalidDataException("No placement in " + file3dml);
+            double s = p.Scale, yaw = p.Yaw * Math.PI / 180, pitch = p.Pitch * Math.PI / 180, roll = p.Roll * Math.PI / 180;
             double cy = Math.Cos(yaw), sy = Math.Sin(yaw), cp = Math.Cos(pitch), sp = Math.Sin(pitch), cr = Math.Cos(roll), sr = Math.Sin(roll);
             // rotation about Z (yaw), then X (pitch), then Y (roll)
             double[,] r =
@@ -31,14 +30,14 @@ namespace _3DMLFunctions
             for (int row = 0; row < 3; row++)
             {
                 for (int col = 0; col < 3; col++) matrix.Add(r[row, col] * s);
-                matrix.Add(P(row == 0 ? "X" : row == 1 ? "Y" : "Z", 0));
+                matrix.Add(row == 0 ? p.X : row == 1 ? p.Y : p.Z);
             }
             matrix.Add(0.0); matrix.Add(0.0); matrix.Add(0.0); matrix.Add(1.0);
             var result = new JObject
             {
                 ["file"] = file3dml,
-                ["wkt"] = (string)model["ProjectionWKT"] ?? "",
-                ["placement"] = placement,
+                ["wkt"] = model.ProjectionWKT ?? "",
+                ["placement"] = JObject.FromObject(p),
                 ["matrix"] = matrix
             };
             string json = result.ToString(Newtonsoft.Json.Formatting.None);

@@ -15,8 +15,6 @@ namespace TerraExplorerX
     using System.Reflection;
     using System.Runtime.Remoting.Messaging;
     using System.Runtime.Remoting.Proxies;
-    using System.Runtime.Serialization.Json;
-    using System.Xml;
     using System.Xml.Linq;
 
     public class SGWorld65Class : SGWorld65
@@ -416,10 +414,7 @@ namespace TerraExplorerX
         /// <summary>Adds a mesh layer for a .3dml file; its coordinate system is the file's ProjectionWKT.</summary>
         public IMeshLayer80 CreateMeshLayerFromFile(string FilePath, string ParentGroupID = "")
         {
-            string wkt;
-            using (var reader = JsonReaderWriterFactory.CreateJsonReader(File.ReadAllBytes(FilePath), XmlDictionaryReaderQuotas.Max))
-                wkt = (string)XElement.Load(reader).Element("ProjectionWKT") ?? "";
-            var layer = new MeshLayer(Path.GetFullPath(FilePath), wkt) { Name = Path.GetFileNameWithoutExtension(FilePath) };
+            var layer = new MeshLayer(Path.GetFullPath(FilePath), _3DMLFunctions.Model3DML.Read(FilePath).ProjectionWKT) { Name = Path.GetFileNameWithoutExtension(FilePath) };
             return tree.Add(layer, tree.Group(ParentGroupID));
         }
 

@@ -11,6 +11,7 @@ using System.IO;
 using System.IO.Compression;
 using System.Linq;
 using System.Text;
+using _3DMLFunctions;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
@@ -69,31 +70,25 @@ namespace SLMeshConverter
                 throw new Failure("No output given");
             Line(Console.Out, 5, 1, "Reading {0}", input);
 
-            string name = Path.GetFileNameWithoutExtension(input), title = name, wkt = "";
-            JToken placement = null, tileset = null;
+            string name = Path.GetFileNameWithoutExtension(input);
+            JToken tileset = null;
+            Model3DML model = null;
             string ext = Path.GetExtension(input).ToLowerInvariant();
             if (ext == ".3dml" || ext == ".o3dml" || ext == ".json")
             {
-                JObject o;
-                try { o = JObject.Parse(File.ReadAllText(input)); }
+                try
+                {
+                    if (ext == ".json")
+                        tileset = JObject.Parse(File.ReadAllText(input))["root"] as JObject ?? throw new Failure("{0} is not a 3D Tiles tileset", input);
+                    else
+                        model = Model3DML.Read(input);
+                }
                 catch (JsonException e) { throw new Failure("Cannot read {0}: {1}", input, e.Message); }
-                if (ext == ".json")
-                {
-                    if (!(o["root"] is JObject))
-                        throw new Failure("{0} is not a 3D Tiles tileset", input);
-                    tileset = o["root"];
-                }
-                else
-                {
-                    title = (string)o["Name"] ?? name;
-                    wkt = (string)o["ProjectionWKT"] ?? "";
-                    placement = o["Placement"];
-                }
             }
             else if (new FileInfo(input).Length == 0)
                 throw new Failure("Input file {0} is empty", input);
 
-            string wktIn = ReadWkt("wktin"), wktOut = ReadWkt("wktout");
+            string title = model?.Name ?? name, wkt = model?.ProjectionWKT ?? "", wktIn = ReadWkt("wktin"), wktOut = ReadWkt("wktout");
             if (wktIn != null)
                 wkt = wktIn;
             else if (tileset == null && wkt == "")
@@ -118,18 +113,20 @@ namespace SLMeshConverter
                     Write(output, new JObject { ["Resolution"] = new JObject { ["FactorAverage"] = ratios.Average(), ["Levels"] = ratios.Count } });
                     break;
                 case "3dml":
-                    Write(output, Make3dml(title, wktOut ?? wkt, input, placement));
+                case "b3dm" when output.EndsWith(".o3dml", StringComparison.OrdinalIgnoreCase):
+                    new Model3DML
+                    {
+                        Name = title,
+                        ProjectionWKT = wktOut ?? wkt,
+                        Sources = { new Source3DML { Kind = "Mesh", Title = title, Path = Path.GetFullPath(input) } },
+                        Placement = model?.Placement ?? new Placement3DML()
+                    }.Write(output);
                     break;
                 case "b3dm":
-                    if (!output.EndsWith(".o3dml", StringComparison.OrdinalIgnoreCase))
-                    {
-                        Directory.CreateDirectory(output);
-                        var root = new JObject { ["geometricError"] = (double?)tileset?["geometricError"] ?? 0, ["refine"] = "REPLACE" };
-                        root["extras"] = new JObject { ["source"] = input, ["resolutionFactor"] = rf, ["draco"] = Arg("draco") == "1", ["verticalDatum"] = Arg("vdat") ?? "copy_z" };
-                        Write(Path.Combine(output, "tileset.json"), new JObject { ["asset"] = new JObject { ["version"] = "1.0" }, ["geometricError"] = root["geometricError"], ["root"] = root });
-                    }
-                    else
-                        Write(output, Make3dml(title, wktOut ?? wkt, input, placement));
+                    Directory.CreateDirectory(output);
+                    var root = new JObject { ["geometricError"] = (double?)tileset?["geometricError"] ?? 0, ["refine"] = "REPLACE" };
+                    root["extras"] = new JObject { ["source"] = input, ["resolutionFactor"] = rf, ["draco"] = Arg("draco") == "1", ["verticalDatum"] = Arg("vdat") ?? "copy_z" };
+                    Write(Path.Combine(output, "tileset.json"), new JObject { ["asset"] = new JObject { ["version"] = "1.0" }, ["geometricError"] = root["geometricError"], ["root"] = root });
                     break;
                 case "i3s":
                     using (var zip = new ZipArchive(File.Create(output), ZipArchiveMode.Create))
@@ -175,15 +172,6 @@ namespace SLMeshConverter
                 CollectRatios(child, level + 1, limit, ratios);
             }
         }
-
-        static JObject Make3dml(string name, string wkt, string input, JToken placement) => new JObject
-        {
-            ["Format"] = "3DML stand-in",
-            ["Name"] = name,
-            ["ProjectionWKT"] = wkt,
-            ["Sources"] = new JArray(new JObject { ["Kind"] = "Mesh", ["Title"] = name, ["Path"] = Path.GetFullPath(input) }),
-            ["Placement"] = placement ?? new JObject { ["X"] = 0.0, ["Y"] = 0.0, ["Z"] = 0.0, ["Scale"] = 1.0, ["Yaw"] = 0.0, ["Pitch"] = 0.0, ["Roll"] = 0.0 }
-        };
 
         static void Write(string path, JObject o) => File.WriteAllText(path, o.ToString(), new UTF8Encoding(false));
     }

@@ -5,7 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Threading;
-using Newtonsoft.Json;
+using _3DMLFunctions;
 
 namespace _3DML.Api
 {
@@ -90,24 +90,21 @@ namespace _3DML.Api
           }
           if ( abortRequested )
             return;
-          var sourcesJson = new List<object>( );
-          foreach ( var s in sources )
-            sourcesJson.Add( new { Kind = "BIM", Title = s.Title, Path = Path.GetFullPath( s.Path ) } );
           var first = sources[ 0 ];
-          var json = JsonConvert.SerializeObject( new
+          var model = new Model3DML
           {
-            Format = "3DML stand-in",
             Name = Path.GetFileNameWithoutExtension( targetFile ),
             ProjectionWKT = ProjectionWKT ?? "",
-            Sources = sourcesJson,
-            Placement = new
+            Placement = new Placement3DML
             {
               X = first.X, Y = first.Y,
               Z = first.Units == AltitudeUnitTypeCode.AutoCAD ? first.Altitude * first.Scale : first.Altitude,
-              Scale = first.Scale, Yaw = 0.0, Pitch = 0.0, Roll = 0.0
+              Scale = first.Scale
             }
-          }, Formatting.Indented );
-          var bytes = new System.Text.UTF8Encoding( false ).GetBytes( json );
+          };
+          foreach ( var s in sources )
+            model.Sources.Add( new Source3DML { Kind = "BIM", Title = s.Title, Path = Path.GetFullPath( s.Path ) } );
+          var bytes = new System.Text.UTF8Encoding( false ).GetBytes( model.ToString( ) );
           target.Write( bytes, 0, bytes.Length );
           complete = true;
         }

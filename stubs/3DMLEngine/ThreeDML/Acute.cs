@@ -6,7 +6,7 @@ using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Xml.Linq;
-using Newtonsoft.Json.Linq;
+using _3DMLFunctions;
 using UIBase;
 
 namespace ThreeDML.Acute
@@ -34,11 +34,11 @@ namespace ThreeDML.Acute
     /// <summary>Reads a built .3dml: its projection, its sources as nodes and its mesh sources as tiles.</summary>
     public class _3DMLParser : IMeshParser
     {
-        private readonly JObject _model;
-        public _3DMLParser(string path) { _model = JObject.Parse(File.ReadAllText(path)); }
-        public Projection GetProjection() { return new Projection((string)_model["ProjectionWKT"]); }
-        public long GetNodesCount() { return (_model["Sources"] as JArray)?.Count ?? 0; }
-        public long GetTilesCount() { return (_model["Sources"] as JArray)?.Count(s => (string)s["Kind"] == "Mesh") ?? 0; }
+        private readonly Model3DML _model;
+        public _3DMLParser(string path) { _model = Model3DML.Read(path); }
+        public Projection GetProjection() { return new Projection(_model.ProjectionWKT); }
+        public long GetNodesCount() { return _model.Sources.Count; }
+        public long GetTilesCount() { return _model.Sources.Count(s => s.Kind == "Mesh"); }
     }
 
     /// <summary>Reads LODTreeExport.xml: &lt;LODTree&gt;&lt;SRS&gt;wkt&lt;/SRS&gt;&lt;Tile Name=".."&gt;&lt;Node&gt;file&lt;/Node&gt;..&lt;/Tile&gt;..&lt;/LODTree&gt;.</summary>

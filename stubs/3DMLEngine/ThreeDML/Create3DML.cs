@@ -7,7 +7,7 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
-using Newtonsoft.Json;
+using _3DMLFunctions;
 using UIBase;
 
 namespace ThreeDML
@@ -145,20 +145,19 @@ namespace ThreeDML
             }
             if (token.CancelationRequested) return;
             var p = ModelsLayersSources.Select(m => m.Placement.Select(Number).ToArray()).FirstOrDefault(v => v.Any(x => x.HasValue));
-            var document = new
+            var document = new Model3DML
             {
-                Format = "3DML stand-in",
                 Name = ProjectName,
                 ProjectionWKT = Projection == null ? string.Empty : Projection.WKT ?? string.Empty,
-                Sources = sources.Select(s => new { s.Kind, s.Title, s.Path }),
-                Placement = new
+                Sources = sources.Select(s => new Source3DML { Kind = s.Kind, Title = s.Title, Path = s.Path }).ToList(),
+                Placement = new Placement3DML
                 {
                     X = p?[0] ?? 0, Y = p?[1] ?? 0, Z = p?[2] ?? 0, Scale = p?[3] ?? 1,
                     Yaw = p?[4] ?? 0, Pitch = p?[5] ?? 0, Roll = p?[6] ?? 0
                 }
             };
             var output = string.IsNullOrEmpty(TempTargetFile) ? TargetFile : TempTargetFile;
-            File.WriteAllText(output, JsonConvert.SerializeObject(document, Formatting.Indented));
+            document.Write(output);
             if (output != TargetFile)
             {
                 File.Copy(output, TargetFile, true);
