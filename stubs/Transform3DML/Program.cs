@@ -1,13 +1,16 @@
 // Stand-in for Transform3DML.exe, the external program that scales, rotates, moves and reprojects a .3dml for the
 // host plug-in (003). It takes the plug-in's command line, checks it, reads the engine stand-in's .3dml (JSON),
-// applies the move/scale/rotation (or the 4x4 placement matrix in the file given by -slmatrix) and the WKT from -wktin, and
-// writes <host DataPath>/<name>.altered.3dml, the file the plug-in reports. Exit 0 on success, 1 on bad input.
+// applies the move/scale/rotation (or the 4x4 placement matrix in the file given by -slmatrix), then the WKT from -wktin
+// (reprojecting the placement into it when the file has a WKT too), and writes <host DataPath>/<name>.altered.3dml,
+// the file the plug-in reports. Exit 0 on success, 1 on bad input.
 // No LAS/LAZ point output is written.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using _3DMLFunctions;
+using ProjNet.CoordinateSystems;
+using ProjNet.CoordinateSystems.Transformations;
 
 static class Program
 {
@@ -43,6 +46,12 @@ static class Program
                 p.Yaw += Number("yaw"); p.Pitch += Number("pitch"); p.Roll += Number("roll");
             }
             string wkt = options.TryGetValue("wktin", out string wktFile) ? File.ReadAllText(wktFile) : "";
+            if (wkt.Trim().Length > 0 && model.ProjectionWKT?.Trim().Length > 0)
+            {
+                var factory = new CoordinateSystemFactory();
+                new CoordinateTransformationFactory().CreateFromCoordinateSystems(factory.CreateFromWkt(model.ProjectionWKT), factory.CreateFromWkt(wkt))
+                    .MathTransform.Transform(ref p.X, ref p.Y, ref p.Z);
+            }
             if (wkt.Length > 0) model.ProjectionWKT = wkt;
             string dataPath = new TerraExplorerX.SGWorld73Class().Application.DataPath;
             Directory.CreateDirectory(dataPath);
