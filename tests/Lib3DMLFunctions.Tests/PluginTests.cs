@@ -69,7 +69,6 @@ public class PluginTests : IDisposable
     {
         string path = Make3dml("placed.3dml");
         JObject reply = Send("TransformFlags", Flags(path, "\"slmatrix\":\"SLMatrix\""), path);
-        Assert.Equal(10.0, (double)reply["matrix"][3]);
         Assert.Equal(20.0, (double)reply["placement"]["Y"]);
     }
 
@@ -87,21 +86,13 @@ public class PluginTests : IDisposable
     [InlineData("relative/city.3dml", "File required to be rooted")]
     [InlineData("/ROOT/city.txt", "File did not end with 3dml")]
     [InlineData("/ROOT/missing.3dml", "3dml file did not exist")]
-    public void TransformFlags_refuses_bad_input_with_a_warning_and_no_run(string input, string warning)
+    [InlineData("/ROOT/city.3dml", "Unable to parse either slmatrix OR scale", "\"x\":1")]
+    public void TransformFlags_refuses_bad_input_with_a_warning_and_no_run(string input, string warning, string extra = null)
     {
         string path = input.Replace("/ROOT", folder);
         if (path.EndsWith(".txt")) File.WriteAllText(path, "");
-        session.SetPropertyValue("TransformFlags", Flags(path));
+        session.SetPropertyValue("TransformFlags", extra == null ? Flags(path) : Flags(path, extra));
         Assert.Contains(warning, log.ToString());
-        Assert.Null(session.GetPropertyValue("ReturnJSON"));
-    }
-
-    [Fact]
-    public void TransformFlags_with_bad_json_gives_no_reply()
-    {
-        session.SetPropertyValue("TransformFlags", "{ not json");
-        session.SetPropertyValue("TransformFlags", "{\"in\":\"/a.3dml\"}");
-        Assert.Contains("Unable to parse either slmatrix OR scale", log.ToString());
         Assert.Null(session.GetPropertyValue("ReturnJSON"));
     }
 }

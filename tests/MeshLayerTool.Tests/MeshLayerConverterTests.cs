@@ -83,8 +83,9 @@ namespace MeshLayerTool.Tests
             if (input != null)
                 ui.Get<TextBox>("textMeshModel").Text = input;
             ui.Get<TextBox>("textOutputFolder").Text = output;
+            int shown = ui.Messages.Count;
             ui.Get<Button>("Create").PerformClick();
-            Assert.True(ui.WaitFor(() => ui.Messages.Count > 0 && (closes ? ui.Form.IsDisposed : ui.Get<Button>("Create").Enabled)));
+            Assert.True(ui.WaitFor(() => ui.Messages.Count > shown && (closes ? ui.Form.IsDisposed : ui.Get<Button>("Create").Enabled)));
             Assert.Empty(FormDriver.Errors);
             return ui.Messages.Last();
         }
@@ -132,22 +133,22 @@ namespace MeshLayerTool.Tests
         }
 
         [Fact]
-        public void ConverterErrorIsShownWithItsOwnMessage()
+        public void RefusalsAndConverterErrorsAreShownWithTheirMessages()
         {
             var dir = NewFolder();
             var input = Path.Combine(dir, "bad.3dml");
             File.WriteAllText(input, "not json");
+            var tiles = Path.Combine(dir, "tiles.json");
+            File.WriteAllText(tiles, "{\"root\":{}}");
             using (var ui = new FormDriver())
-                Assert.StartsWith("Export failed. Cannot read " + input, Convert(ui, input, dir));
-        }
-
-        [Fact]
-        public void EmptyOutputFolderShowsTheFormsValidationMessage()
-        {
-            var input = Path.Combine(NewFolder(), "city.3dml");
-            File.WriteAllText(input, "{}");
-            using (var ui = new FormDriver())
+            {
                 Assert.Equal("Please specify an output folder.", Convert(ui, input, ""));
+                Assert.StartsWith("Export failed. Cannot read " + input, Convert(ui, input, dir));
+                ui.Get<TextBox>("textMeshModel").Text = tiles;
+                ui.Get<ComboBox>("geometricComboBox").SelectedIndex = 1;
+                ui.Get<TextBox>("textBoxFactor").Text = "";
+                Assert.Equal("Please enter a custom geometric factor.", Convert(ui, tiles, dir));
+            }
         }
 
         [Fact]
@@ -166,20 +167,6 @@ namespace MeshLayerTool.Tests
             }
         }
 
-        [Fact]
-        public void EmptyCustomFactorIsRefused()
-        {
-            var input = Path.Combine(NewFolder(), "tiles.json");
-            File.WriteAllText(input, "{\"root\":{}}");
-            using (var ui = new FormDriver())
-            {
-                ui.Get<TextBox>("textMeshModel").Text = input;
-                ui.Get<ComboBox>("geometricComboBox").SelectedIndex = 1;
-                ui.Get<TextBox>("textBoxFactor").Text = "";
-                Assert.Equal("Please enter a custom geometric factor.", Convert(ui, input, Path.GetDirectoryName(input)));
-            }
-        }
-    
         [Fact]
         public void HostExportConvertsTheSelectedMeshLayerClippedToTheClipboardPolygons()
         {

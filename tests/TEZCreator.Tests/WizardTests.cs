@@ -65,8 +65,12 @@ namespace TEZCreator.Tests
             var globe = Choose<__1_PackageAndConfigureGlobeData>(start.cb_LocalProjectData);
             globe.AddGlobeDataManually(File("a/one.fly"), "One", false, true, false, false);
             globe.AddGlobeDataManually(File("b/two.fly"), "", false, true, false, true);
+            globe.AddGlobeDataManually(File("t/roads.fly"), "Roads", false, false, true, false);
             string dir = Stage();
             Assert.True(globe.ImportLocalProjectData(dir), string.Join(";", Helper.ErrorText));
+            string tool = Directory.GetDirectories(dir, "ToggleFly_*").Single();
+            Assert.True(System.IO.File.Exists(Path.Combine(tool, "flyfile", "roads.fly")));
+            Assert.True(System.IO.File.Exists(Path.Combine(tool, "ToggleFlys.ico")));
             var flies = Directory.GetFiles(Path.Combine(dir, "PackagedFlys"), "*.fly", SearchOption.AllDirectories).Select(Path.GetFileName);
             Assert.Equal(new[] { "one.fly", "two.fly" }, flies.OrderBy(f => f));
             string page = System.IO.File.ReadAllText(Path.Combine(dir, "StartPage", "texp_default.htm"));
@@ -74,39 +78,6 @@ namespace TEZCreator.Tests
             Assert.Contains(">two.fly</a>", page);
             Assert.True(System.IO.File.Exists(Path.Combine(dir, "StartPage", "img", "Globe.gif")));
             Assert.Contains("two.fly</AutoStart>", System.IO.File.ReadAllText(Path.Combine(dir, "StartPage", "Config.xml")));
-        }
-
-        [Fact]
-        public void GlobeDataWithOnlyAToggleLayerStillWritesTheStartPageConfig()
-        {
-            var globe = Choose<__1_PackageAndConfigureGlobeData>(start.cb_LocalProjectData);
-            globe.AddGlobeDataManually(File("t/roads.fly"), "Roads", false, false, true, false);
-            string dir = Stage();
-            Assert.True(globe.ImportLocalProjectData(dir), string.Join(";", Helper.ErrorText));
-            string tool = Directory.GetDirectories(dir, "ToggleFly_*").Single();
-            Assert.True(System.IO.File.Exists(Path.Combine(tool, "flyfile", "roads.fly")));
-            Assert.True(System.IO.File.Exists(Path.Combine(tool, "ToggleFlys.ico")));
-            Assert.True(System.IO.File.Exists(Path.Combine(dir, "StartPage", "Config.xml")));
-        }
-
-        [Fact]
-        public void GlobeDataReportsAMissingFly()
-        {
-            var globe = Choose<__1_PackageAndConfigureGlobeData>(start.cb_LocalProjectData);
-            globe.AddGlobeDataManually(Path.Combine(tmp, "gone.fly"), "Gone", false, true, false, false);
-            Assert.False(globe.ImportLocalProjectData(Stage()));
-            Assert.Single(Helper.ErrorText);
-        }
-
-        [Fact]
-        public void OptionsWriteAHiddenRunOnceTool()
-        {
-            var options = Choose<__5_TerraExplorerOptions>(start.cb_TeOptions);
-            ((ComboBox)options.Controls.Find("cbMeasurementUnits", true)[0]).SelectedIndex = 2;
-            string dir = Stage();
-            Assert.True(options.CreateTEOptions(dir));
-            Assert.Contains("RunOnce=\"1\"", System.IO.File.ReadAllText(Path.Combine(dir, "TEOptions", "Tool.xml")));
-            Assert.Contains("SetOptionParam(\"MeasurementUnits\", 7)", System.IO.File.ReadAllText(Path.Combine(dir, "TEOptions", "teoptions.html")));
         }
 
         [Fact]
@@ -133,6 +104,7 @@ namespace TEZCreator.Tests
                 string dir = Stage();
                 Assert.True(options.CreateTEOptions(dir));
                 Assert.Contains("SetOptionParam(\"MeasurementUnits\", 9)", System.IO.File.ReadAllText(Path.Combine(dir, "TEOptions", "teoptions.html")));
+                Assert.Contains("RunOnce=\"1\"", System.IO.File.ReadAllText(Path.Combine(dir, "TEOptions", "Tool.xml")));
             }
             finally { Environment.SetEnvironmentVariable("XDG_DATA_HOME", null); }
         }

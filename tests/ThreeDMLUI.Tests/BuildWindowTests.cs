@@ -11,35 +11,7 @@ namespace ThreeDMLUI.Tests
     public class BuildWindowTests
     {
         [Fact]
-        public void BuildRunsToTheEndAndResumeAsksFirst()
-        {
-            var dir = Fixture.NewFolder();
-            var output = Path.Combine(dir, "city.3dml");
-            Ui.Run(view =>
-            {
-                Ui.Answers.Paths.Enqueue(Fixture.Points(dir, "trees"));
-                Ui.Click(view, "btnNewProject");
-                Ui.Click(view, "btnAddModelsLayer");
-                var models = Fixture.Model.Project.Sources.OfType<_3DMLProjectModelsSource>().Single();
-                TypeDescriptor.GetProperties(models)["ModelPath"].SetValue(models, "[name]");
-                Ui.Answers.Paths.Enqueue(Path.Combine(dir, "city.3dmp"));
-                Ui.Answers.Paths.Enqueue(output);
-                Ui.WhenShown<ProgressView>(p => Ui.Button(p, Strings.BuildProgressView_Close).PerformClick(),
-                    p => Ui.Buttons(p).Any(b => b.Text == Strings.BuildProgressView_Close));
-                Ui.Click(view, "btnBuildProject");
-                Assert.True(File.Exists(output));
-                Assert.True(((DevComponents.DotNetBar.ButtonItem)Ui.Item(view, "btnPreview")).Checked);
-
-                File.Delete(output);
-                Ui.Answers.Replies.Enqueue(System.Windows.Forms.DialogResult.No);
-                Ui.Click(view, "btnResume");
-                Assert.False(File.Exists(output));
-                Assert.Contains(string.Format(Strings.BuildProgressPresenter_ResumeConfirm, output), Ui.Answers.Said);
-            });
-        }
-
-        [Fact]
-        public void CancelAsksAndStopsThenResumeRecovers()
+        public void CancelAsksAndStopsThenResumeAsksAndBuildsToTheEnd()
         {
             var dir = Fixture.NewFolder();
             var output = Path.Combine(dir, "city.3dml");
@@ -66,6 +38,13 @@ namespace ThreeDMLUI.Tests
                     p => Ui.Buttons(p).Any(b => b.Text == Strings.BuildProgressView_Close));
                 Ui.Click(view, "btnResume");
                 Assert.True(File.Exists(output));
+                Assert.True(((DevComponents.DotNetBar.ButtonItem)Ui.Item(view, "btnPreview")).Checked);
+                Assert.Contains(string.Format(Strings.BuildProgressPresenter_ResumeConfirm, output), Ui.Answers.Said);
+
+                File.Delete(output);
+                Ui.Answers.Replies.Enqueue(System.Windows.Forms.DialogResult.No);
+                Ui.Click(view, "btnResume");
+                Assert.False(File.Exists(output));
             });
         }
     }
