@@ -40,7 +40,9 @@ namespace UIBase
                 case 4326: wkt = GeographicCoordinateSystem.WGS84.WKT; break;
                 case 3857: wkt = ProjectedCoordinateSystem.WebMercator.WKT; break;
                 case int utm when utm > 32600 && utm <= 32660 || utm > 32700 && utm <= 32760:
-                    wkt = ProjectedCoordinateSystem.WGS84_UTM(utm % 100, utm < 32700).WKT; break;
+                    // ProjNET names the projection "UTM36N" in the text; a reader of the WKT needs its class, Transverse_Mercator.
+                    var zone = ProjectedCoordinateSystem.WGS84_UTM(utm % 100, utm < 32700);
+                    wkt = zone.WKT.Replace(zone.Projection.Name, zone.Projection.ClassName); break;
                 default: throw new ArgumentOutOfRangeException(nameof(srid), srid, "Unknown coordinate system code");
             }
         }

@@ -171,6 +171,10 @@ namespace UIBase.Tests
         {
             Assert.Equal("WGS 84 / UTM zone 36N", new Projection(32636).GetDescription());
             Assert.Equal("WGS 84 / UTM zone 36S", new Projection(32736).GetDescription());
+            var utm = new ProjNet.CoordinateSystems.CoordinateSystemFactory().CreateFromWkt(new Projection(32636).WKT);
+            var toUtm = new ProjNet.CoordinateSystems.Transformations.CoordinateTransformationFactory()
+                .CreateFromCoordinateSystems(ProjNet.CoordinateSystems.GeographicCoordinateSystem.WGS84, utm).MathTransform;
+            Assert.Equal(500000, toUtm.Transform(new[] { 33.0, 0 })[0], 3);
             Assert.ThrowsAny<ArgumentException>(() => new Projection(32661));
         }
 
