@@ -14,8 +14,12 @@ namespace TEZCreator
         internal static bool isRunning = false;
         internal static string SaveLocation = "";
         internal static List<string> ErrorText = new List<string>();
-        // The server connection extensions are the SGSConnect*.dll files in the viewer's install folder.
-        internal static List<string> SGSConnectionDLLs = new List<string>(System.IO.Directory.GetFiles(TEInstallPath, "SGSConnect*.dll"));
+        // The server connection extensions are the SGSConnect*.dll files in the viewer's install folder, listed on first use.
+        private static List<string> _sgsConnectionDLLs;
+        internal static List<string> SGSConnectionDLLs
+        {
+            get { return _sgsConnectionDLLs ?? (_sgsConnectionDLLs = new List<string>(System.IO.Directory.GetFiles(TEInstallPath, "SGSConnect*.dll"))); }
+        }
 
         private static TerraExplorerX.ISGWorld73 _sgWorld;
         internal static TerraExplorerX.ISGWorld73 SGWorld
