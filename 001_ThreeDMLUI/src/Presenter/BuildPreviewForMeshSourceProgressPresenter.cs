@@ -70,6 +70,13 @@ namespace ThreeDML.UI.Presenter
                 return null;
             }
 
+            // A failed build leaves no usable preview, so the partial output is removed as well.
+            if(BuildTask != null && BuildTask.IsFaulted)
+            {
+                FileService.Delete(Job.TargetFile);
+                return null;
+            }
+
             return realOutputFile;
         }
 
