@@ -76,6 +76,10 @@ namespace ThreeDML.UI.Presenter
             // Defaults are looked for beside the chosen folder. For example, input C:\data\tiles
             // gives C:\data\metadata.xml and C:\data\Output.
             var directoryPath = Path.GetDirectoryName(View.InputFolder);
+            if (directoryPath == null)
+            {
+                return;
+            }
 
             // Defaults fill only empty fields, so the user's earlier choices are not overwritten.
             if (string.IsNullOrEmpty(View.MetadataFile) && FileService.Exists(Path.Combine(directoryPath, "metadata.xml")))
