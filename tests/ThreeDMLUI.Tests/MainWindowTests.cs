@@ -41,5 +41,18 @@ namespace ThreeDMLUI.Tests
             });
             Assert.Empty(Ui.Answers.Said);
         }
+
+        [Fact]
+        public void AMissingBundledTerrainEndsTheFallbacksWithOneErrorEach()
+        {
+            var bundled = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "Resources", "Default_Local_Terrain.mpt");
+            File.Move(bundled, bundled + ".away");
+            try
+            {
+                Ui.Run(view => Ui.Click(view, "btnNewProject"));
+            }
+            finally { File.Move(bundled + ".away", bundled); }
+            Assert.Equal(2, Ui.Answers.Said.Count);
+        }
     }
 }

@@ -29,6 +29,8 @@ namespace ThreeDML.UI.Presenter
 
 		private bool _RetryUserMPT = true;
 
+		private bool _RetryLocalMPT = true;
+
 		public MainViewPresenter() : base(UIBase.ServiceLocator.Get<IMainView>())
                 {
                         PhotoMesh = UIBase.ServiceLocator.Get<PhotoMeshController>();
@@ -359,7 +361,7 @@ namespace ThreeDML.UI.Presenter
 					Name = SGWorld.ProjectTree.GetItemName(id),
 					TEId = id,
 					Checked = SGWorld.ProjectTree.GetVisibility(id) == 1,
-					CheckBoxVisible = SGWorld.Creator.GetObject(id).ObjectType != TerraExplorerX.ObjectTypeCode.OT_LOCATION,
+					CheckBoxVisible = obj == null || obj.ObjectType != TerraExplorerX.ObjectTypeCode.OT_LOCATION,
 					Image = imageLoc,
 				};
 
@@ -477,19 +479,24 @@ namespace ThreeDML.UI.Presenter
 				else
 				{
 					// The message names the terrain that just failed: the project terrain if no
-					// retry has been spent, otherwise the user default.
-					var msg = string.Format(CultureInfo.CurrentCulture, Strings.MainViewPresenter_ErrorLoadingTerrain, _RetryUserMPT ? Model.Project.TerrainDatabase : Model.UserSettings.Default3DProject);
+					// retry has been spent, otherwise the user default, and the bundled file once it
+					// has been tried.
+					var userMpt = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"Resources\Default_Local_Terrain.mpt");
+					var msg = string.Format(CultureInfo.CurrentCulture, Strings.MainViewPresenter_ErrorLoadingTerrain, !_RetryLocalMPT ? userMpt : _RetryUserMPT ? Model.Project.TerrainDatabase : Model.UserSettings.Default3DProject);
 					CommonDialogController.Error(msg);
 					_RetryUserMPT = false;
-					// If this file also fails, OnTerrainChanged runs again with _RetryUserMPT
-					// false and loads the same file again.
-					var userMpt = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"Resources\Default_Local_Terrain.mpt");
+					// If this file also fails, OnTerrainChanged runs again and stops without
+					// loading it again.
+					if (!_RetryLocalMPT)
+						return;
+					_RetryLocalMPT = false;
 					Model.TEViewController.LoadProject(userMpt);
 				}
 			}
 			else
 			{
 				_RetryUserMPT = true;
+				_RetryLocalMPT = true;
 			}
 		}
 
