@@ -5,6 +5,7 @@ using ThreeDML.UI.Controller;
 using ThreeDML.UI.Model;
 using ThreeDML.UI.Presenter;
 using UIBase;
+using UIBase.Controller;
 using Xunit;
 
 namespace ThreeDMLUI.Tests
@@ -44,6 +45,19 @@ namespace ThreeDMLUI.Tests
             Assert.Equal(_3DMLProjectModelsZValueUnits.Feet, ((_3DMLProjectModelsSource)loaded[1]).ZValueUnits);
             Assert.Equal(1, ((_3DMLProjectClassificationSource)loaded[2]).FeatureCount);
             Assert.Equal(34.85, ((_3DMLProjectModelsBIMSource)loaded[3]).ModelXOffset.Value, 6);
+        }
+
+        [Fact]
+        public void ACancelledSaveKeepsTheChangesThatWereToBeSaved()
+        {
+            Fixture.Start();
+            // Yes to saving the changes, then no path from Save As.
+            ServiceLocator.Register<ICommonDialogController>(new Answers());
+            var projects = ServiceLocator.Get<ProjectPresenter>();
+            projects.NewProject();
+            Sources.AddSourceFromFile(Fixture.Points(Fixture.NewFolder(), "trees"), _3DMLProjectSource.CreateModelsLayer, Error);
+            projects.NewProject();
+            Assert.Single(Fixture.Model.Project.Sources);
         }
 
         [Fact]

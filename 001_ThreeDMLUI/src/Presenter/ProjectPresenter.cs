@@ -267,9 +267,13 @@ namespace ThreeDML.UI.Presenter {
                 }
                 else if (confim == DialogResult.Yes)
                 {
-                    // The result of the save is not checked, so a failed or cancelled save still
-                    // lets the caller continue.
+                    // A failed or cancelled save leaves the model dirty, which stops the caller
+                    // unless ForceExit is set.
                     SaveProject();
+                    if (Model.IsDirty && !ForceExit)
+                    {
+                        return true;
+                    }
                 }
             }
 
