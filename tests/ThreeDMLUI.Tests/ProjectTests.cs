@@ -67,7 +67,8 @@ namespace ThreeDMLUI.Tests
             var dir = Fixture.NewFolder();
             Fixture.Model.NewProject();
             Sources.AddSourceFromFile(Fixture.Points(dir, "p"), _3DMLProjectSource.CreateClassificationLayer, Error);
-            Sources.AddSourceFromFile(Fixture.Polygons(dir, "z"), _3DMLProjectSource.CreateModelsLayer, Error);
+            // A brace in the path is text in the message, not a format item.
+            Sources.AddSourceFromFile(Fixture.Polygons(dir, "z{1}"), _3DMLProjectSource.CreateModelsLayer, Error);
             Assert.Equal(2, dialogs.ErrorCount);
             Assert.Empty(Fixture.Model.Project.Sources);
         }

@@ -111,12 +111,12 @@ namespace ThreeDML.UI.Presenter
 			{
 				// For ArgumentOutOfRangeException the exception text goes to the log only; the
 				// dialog gets an empty {1}.
-				logger.ErrorNoSL(string.Format(string.Format(CultureInfo.CurrentCulture, errorMessage, filePath, e.Message)), e);
-				CommonDialogController.Error(string.Format(string.Format(CultureInfo.CurrentCulture, errorMessage, filePath, string.Empty)));
+				logger.ErrorNoSL(string.Format(CultureInfo.CurrentCulture, errorMessage, filePath, e.Message), e);
+				CommonDialogController.Error(string.Format(CultureInfo.CurrentCulture, errorMessage, filePath, string.Empty));
 			}
             catch (Exception e)
 			{
-                var errorMessageString = string.Format(string.Format(CultureInfo.CurrentCulture, errorMessage, filePath, e.Message));
+                var errorMessageString = string.Format(CultureInfo.CurrentCulture, errorMessage, filePath, e.Message);
                 logger.ErrorNoSL(errorMessageString, e);
 				CommonDialogController.Error(errorMessageString);
 			}
