@@ -115,6 +115,22 @@ namespace TerraExplorerX
     public interface ITerraExplorer
     {
         
+        [DispId(1610678272)]
+        string Type
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        
+        [DispId(1610678273)]
+        string FlyName
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void Load([In()] [MarshalAs(UnmanagedType.BStr)] string URL);
         
@@ -164,6 +180,16 @@ namespace TerraExplorerX
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void SetCPUSavingMode([In()] int bSavingMode);
         
+        [DispId(1610743808)]
+        int DisplayErrorMessages
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: In()]
+            set;
+        }
+        
         /// <summary>
         /// Each out value arrives as a VARIANT boxed into object. Its runtime type is set by the
         /// server, so callers must convert it rather than cast it straight to short.
@@ -181,7 +207,7 @@ namespace TerraExplorerX
 
     /// <summary>
     /// The layout again repeats everything from ITerraExplorer2 in order, then appends
-    /// DisplayErrorMessages, GetUserUnits, GetTEVersion and LoadEx. New members must only go at the
+    /// LoadEx. New members must only go at the
     /// end.
     /// </summary>
     [GuidAttribute("84CE9D62-65AD-11D5-85C1-0001023952C1")]
