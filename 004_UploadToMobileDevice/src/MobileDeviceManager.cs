@@ -114,6 +114,14 @@ namespace UploadToMobileDevice
                         Connected(AndroidDevice);
                     }
                 }
+                else
+                {
+                    foreach (MobildeDevice_Android AndroidDevice in androidList)
+                    {
+                        AndroidDevice.Disconnected();
+                        AndroidDevice.Dispose();
+                    }
+                }
             }
             catch (Exception)
             {
