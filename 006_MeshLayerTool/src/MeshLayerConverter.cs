@@ -281,18 +281,30 @@ namespace MeshLayerTool
                 // stays true across both runs.
                 if (m_bValidateLevels && !hasBuildErrors && !buildAborted)
                 {
-                     using (StreamReader outputFile = new StreamReader(GetValidateFileName()))
+                    try
                     {
-                        string json = outputFile.ReadToEnd();
-                        dynamic r = JsonConvert.DeserializeObject(json);
-                        m_dFactorAverage = r.Resolution.FactorAverage;
-                        textBoxFactor.Text  = m_dFactorAverage.ToString();
-                    }
+                        Invoke(new Action(() =>
+                        {
+                            using (StreamReader outputFile = new StreamReader(GetValidateFileName()))
+                            {
+                                string json = outputFile.ReadToEnd();
+                                dynamic r = JsonConvert.DeserializeObject(json);
+                                m_dFactorAverage = r.Resolution.FactorAverage;
+                                textBoxFactor.Text  = m_dFactorAverage.ToString();
+                            }
 
-                    m_bValidateLevels = false;
-                    m_bPostValidateLevels = true;
-                    ExecuteExportToMesh(false);
-                    return;
+                            m_bValidateLevels = false;
+                            m_bPostValidateLevels = true;
+                            ExecuteExportToMesh(false);
+                        }));
+                        return;
+                    }
+                    catch (Exception ex)
+                    {
+                        isWorking = false;
+                        Log(SLPipeLoggerWrapper.Severity.ERROR, ex.Message);
+                        Invoke(new Action(() => MessageBox.Show(ex.Message, Text)));
+                    }
                 }
                 else
                     hasBuildErrors = false;
@@ -409,7 +421,7 @@ namespace MeshLayerTool
             // 0 means no -rf is passed at all. It is set either from the custom factor or from the
             // validation result.
             if (m_dFactorAverage != 0)
-                args += $" -rf " + m_dFactorAverage.ToString();
+                args += $" -rf " + m_dFactorAverage.ToString(CultureInfo.InvariantCulture);
             string srcWktFile = "";
             // A source WKT file is written only when the chosen source projection differs from the
             // layer's own coordinate system.
@@ -872,9 +884,13 @@ namespace MeshLayerTool
                         MessageBox.Show(Properties.Resources.CustomFactorIsEmpty, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
-                    // Parsed with the current culture. The key filter only admits digits, '.' and
+                    // Parsed with the invariant culture. The key filter only admits digits, '.' and
                     // control keys.
-                    m_dFactorAverage = double.Parse(textBoxFactor.Text);
+                    if (!double.TryParse(textBoxFactor.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out m_dFactorAverage))
+                    {
+                        MessageBox.Show(Properties.Resources.CustomFactorIsEmpty, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                 }
                 else
                     m_bValidateLevels = true;
@@ -965,14 +981,26 @@ namespace MeshLayerTool
             isWorking = true;
             if (useTE && sgworld != null)
             {
-                // In the host, the converter is started from a continuation off the UI thread,
-                // hence the thread-safe UI update there.
+                // In the host, the converter is started from a continuation that passes the work
+                // back to the UI thread.
                 taskPrepareLayerForExport = Task.Factory.StartNew
                 (() => { srcFeatureLayer = PrepareLayerFromClipboard(); }).
                     ContinueWith(t =>
                     {
-                        StartSLConvertor(textMeshModel.Text, sOutFormat);
-                        EnableDisableUIThreadSafe();
+                        Invoke(new Action(() =>
+                        {
+                            try
+                            {
+                                StartSLConvertor(textMeshModel.Text, sOutFormat);
+                            }
+                            catch (Exception ex)
+                            {
+                                isWorking = false;
+                                Log(SLPipeLoggerWrapper.Severity.ERROR, ex.Message);
+                                MessageBox.Show(ex.Message, Text);
+                            }
+                            EnableDisableUI();
+                        }));
                     });
             }
             else

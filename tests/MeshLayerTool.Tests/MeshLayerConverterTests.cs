@@ -173,6 +173,29 @@ namespace MeshLayerTool.Tests
         }
 
         [Fact]
+        public void ACustomFactorIsReadAndPassedWithADotInACommaCulture()
+        {
+            var dir = NewFolder();
+            var input = Path.Combine(dir, "tiles.json");
+            File.WriteAllText(input, "{\"root\":{\"geometricError\":8}}");
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                using (var ui = new FormDriver())
+                {
+                    ui.Get<TextBox>("textMeshModel").Text = input;
+                    ui.Get<ComboBox>("geometricComboBox").SelectedIndex = 1;
+                    ui.Get<TextBox>("textBoxFactor").Text = "0.5";
+                    Assert.Equal("The mesh layer was exported successfully.", Convert(ui, null, dir));
+                    var run = File.ReadAllLines(FormDriver.Log.GetDeafultLogFileName()).Last(l => l.Contains("SLMeshConverter.exe") && l.Contains(dir));
+                    Assert.Contains(" -rf 0.5 ", run);
+                }
+            }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+        }
+
+        [Fact]
         public void HostExportConvertsTheSelectedMeshLayerClippedToTheClipboardPolygons()
         {
             var dir = OpenHostProject(GlobeHost.Instance);
