@@ -115,11 +115,11 @@ namespace RENNOTIA.UploadService {
         List<FileData> ImportLayer(string relativePath, string layerName, string description, string tags, string read, string write, string fileType, long blockWidth, string dataFolderId);
 
         /// <summary>
-        /// Method is spelled "Options" rather than "OPTIONS"; the matching between this value and
+        /// Method is spelled "OPTIONS" as browsers send it; the matching between this value and
         /// the request method decides whether preflight reaches this operation.
         /// </summary>
         [OperationContract(Name = "ImportLayerOptions")]
-        [WebInvoke(Method = "Options",
+        [WebInvoke(Method = "OPTIONS",
             UriTemplate = "ImportLayer?relativePath={relativePath}&layerName={layerName}&description={description}&tags={tags}&read={read}&write={write}&fileType={fileType}&blockWidth={blockWidth}&dataFolderId={dataFolderId}",
             ResponseFormat = WebMessageFormat.Json)]
         List<FileData> ImportLayerOptions(string relativePath, string layerName, string description, string tags, string read, string write, string fileType, long blockWidth, string dataFolderId);
@@ -136,7 +136,7 @@ namespace RENNOTIA.UploadService {
         UserPermissionsForLayer GetUserPermissionsForLayer(string layerId);
 
         [OperationContract(Name = "GetUserPermissionsForLayerOptions")]
-        [WebInvoke(Method = "Options",
+        [WebInvoke(Method = "OPTIONS",
             UriTemplate = "GetUserPermissionsForLayer?layerId={layerId}",
             ResponseFormat = WebMessageFormat.Json)]
         UserPermissionsForLayer GetUserPermissionsForLayerOptions(string layerId);
@@ -153,7 +153,7 @@ namespace RENNOTIA.UploadService {
         StorageStatus GetStorageStatus();
 
         [OperationContract(Name = "GetStorageStatusOptions")]
-        [WebInvoke(Method = "Options",
+        [WebInvoke(Method = "OPTIONS",
             UriTemplate = "GetStorageStatus",
             ResponseFormat = WebMessageFormat.Json)]
         StorageStatus GetStorageStatusOptions();
