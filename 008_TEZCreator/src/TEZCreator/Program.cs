@@ -44,7 +44,7 @@ namespace TEZCreator
             // Returns "" when the ProDir value is missing, which sends the caller to the COM
             // fallback.
             return (string)Registry.GetValue("HKEY_LOCAL_MACHINE\\SOFTWARE\\Skyline\\TerraExplorer Globals",
-                                                    "ProDir", "");
+                                                    "ProDir", "") ?? "";
         }
 
         static Assembly TryLoadFrom(string trypath, string assemblyName)
