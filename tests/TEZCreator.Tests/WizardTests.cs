@@ -65,10 +65,14 @@ namespace TEZCreator.Tests
             var globe = Choose<__1_PackageAndConfigureGlobeData>(start.cb_LocalProjectData);
             globe.AddGlobeDataManually(File("a/one.fly"), "One", false, true, false, false);
             globe.AddGlobeDataManually(File("b/two.fly"), "", false, true, false, true);
-            globe.AddGlobeDataManually(File("t/roads.fly"), "Roads", false, false, true, false);
+            globe.AddGlobeDataManually(File("t/roads.fly"), "Roads & Rails", false, false, true, false);
+            // Sorted by a column header, the grid's rows no longer stand in the table's order.
+            var grid = (DataGridView)globe.Controls.Find("dataGridView1", true)[0];
+            grid.Sort(grid.Columns["Description"], System.ComponentModel.ListSortDirection.Descending);
             string dir = Stage();
             Assert.True(globe.ImportLocalProjectData(dir), string.Join(";", Helper.ErrorText));
             string tool = Directory.GetDirectories(dir, "ToggleFly_*").Single();
+            Assert.Equal("Roads & Rails Fly", System.Xml.Linq.XElement.Load(Path.Combine(tool, "Tool.xml")).Attribute("caption").Value);
             Assert.True(System.IO.File.Exists(Path.Combine(tool, "flyfile", "roads.fly")));
             Assert.True(System.IO.File.Exists(Path.Combine(tool, "ToggleFlys.ico")));
             var flies = Directory.GetFiles(Path.Combine(dir, "PackagedFlys"), "*.fly", SearchOption.AllDirectories).Select(Path.GetFileName);

@@ -169,7 +169,7 @@ namespace TEZCreator.TEZActions
                             MessageBox.Show(String.Format("The selected file, \"{0}\", already exists in the list.", item), "Duplicate Entry", MessageBoxButtons.OK);
                             // Picking a path that is already in another row removes the edited row
                             // rather than keeping a duplicate.
-                            mainDataTable.Rows.RemoveAt(e.RowIndex);
+                            mainDataTable.Rows.Remove(((DataRowView)dataGridView1.Rows[e.RowIndex].DataBoundItem).Row);
                         }
                         else
                         {
@@ -180,8 +180,8 @@ namespace TEZCreator.TEZActions
                                     includeFolder = true;
                             }
                             // The kit flag is recomputed for the newly chosen file.
-                            mainDataTable.Rows[e.RowIndex][IncludeFolderText] = includeFolder;
-                            mainDataTable.Rows[e.RowIndex][FlyPathText] = item;
+                            ((DataRowView)dataGridView1.Rows[e.RowIndex].DataBoundItem).Row[IncludeFolderText] = includeFolder;
+                            ((DataRowView)dataGridView1.Rows[e.RowIndex].DataBoundItem).Row[FlyPathText] = item;
                         }
                     }
                     catch (Exception)
@@ -362,6 +362,7 @@ namespace TEZCreator.TEZActions
                         string flyFileLocation = Path.Combine(flyDirectoryPath, flyFileNameWithoutExtension + ".fly");
                         if (flyDescription == string.Empty)
                             flyDescription = Path.GetFileNameWithoutExtension(existingFlyLocation.FullName);
+                        flyDescription = System.Security.SecurityElement.Escape(flyDescription);
                         // Each id is TogFly plus a running count (TogFly0, TogFly1, ...), so every
                         // toggle tool gets a distinct id. An empty description falls back to the
                         // fly's file name for the caption and tooltip.
@@ -408,7 +409,7 @@ namespace TEZCreator.TEZActions
                         // oldFlyLocation was read before this point, so a row that is also a start
                         // page or auto start still copies from the original file. Its later
                         // rewrite then replaces this path.
-                        mainDataTable.Rows[rowCounter][FlyPathText] = flyFileLocation;
+                        ((DataRowView)dataGridView1.Rows[rowCounter].DataBoundItem).Row[FlyPathText] = flyFileLocation;
                         layerCount++;
                         File.WriteAllText(Path.Combine(directoryPath, flyFileNameWithoutExtension + ".html"), HTMLcontent);
                         File.WriteAllText(Path.Combine(directoryPath, "Tool.xml"), FLYelements);
@@ -428,13 +429,13 @@ namespace TEZCreator.TEZActions
                         if (flyPathNeedsToBeUpdated)
                         {
                             Helper.DirectoryCopy(existingFlyLocation.Directory.FullName, directoryPath, true);
-                            mainDataTable.Rows[rowCounter][FlyPathText] = Path.Combine(directoryPath, existingFlyLocation.Name);
+                            ((DataRowView)dataGridView1.Rows[rowCounter].DataBoundItem).Row[FlyPathText] = Path.Combine(directoryPath, existingFlyLocation.Name);
                         }
                         else
                         {
                             string newFilenameLocation = Path.Combine(directoryPath, existingFlyLocation.Name);
                             File.Copy(oldFlyLocation, newFilenameLocation);
-                            mainDataTable.Rows[rowCounter][FlyPathText] = newFilenameLocation;
+                            ((DataRowView)dataGridView1.Rows[rowCounter].DataBoundItem).Row[FlyPathText] = newFilenameLocation;
                         }
                     }
                 }
