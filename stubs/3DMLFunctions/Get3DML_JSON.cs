@@ -1,5 +1,5 @@
 // Stand-in for the maker's 3DML functions library (_3DMLFunctions), which is not in the first commit: reads the
-// placement of a .3dml for the host plug-in (003). The real .3dml layout belongs to the 3DML build engine, which
+// placement of a .3dml for the host plug-in (Lib3DMLFunctions). The real .3dml layout belongs to the 3DML build engine, which
 // cannot be had: this reads the engine stand-in's .3dml (a JSON object, see README) and returns
 // its placement, the projection and the 4x4 placement matrix (row-major: scale, then yaw/pitch/roll, then the
 // move) as JSON text. Throws when the file is missing or not such a .3dml.

@@ -1,4 +1,4 @@
-// Stand-in declarations of the globe viewer host's COM API: the types 002's interop refers to and that
+// Stand-in declarations of the globe viewer host's COM API: the types TerraExplorerX's interop refers to and that
 // no file of it declares. Empty where nothing calls a member.
 namespace TerraExplorerX
 {

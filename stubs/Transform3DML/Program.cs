@@ -1,5 +1,5 @@
 // Stand-in for Transform3DML.exe, the external program that scales, rotates, moves and reprojects a .3dml for the
-// host plug-in (003). It takes the plug-in's command line, checks it, reads the engine stand-in's .3dml (JSON),
+// host plug-in (Lib3DMLFunctions). It takes the plug-in's command line, checks it, reads the engine stand-in's .3dml (JSON),
 // applies the move/scale/rotation (or the 4x4 placement matrix in the file given by -slmatrix), then the WKT from -wktin
 // (reprojecting the placement into it when the file has a WKT too), and writes <host DataPath>/<name>.altered.3dml,
 // the file the plug-in reports. Exit 0 on success, 1 on bad input.
