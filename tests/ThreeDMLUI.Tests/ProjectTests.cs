@@ -5,6 +5,7 @@ using ThreeDML.UI.Controller;
 using ThreeDML.UI.Model;
 using ThreeDML.UI.Presenter;
 using UIBase;
+using UIBase.Controller;
 using Xunit;
 
 namespace ThreeDMLUI.Tests
@@ -47,13 +48,27 @@ namespace ThreeDMLUI.Tests
         }
 
         [Fact]
+        public void ACancelledSaveKeepsTheChangesThatWereToBeSaved()
+        {
+            Fixture.Start();
+            // Yes to saving the changes, then no path from Save As.
+            ServiceLocator.Register<ICommonDialogController>(new Answers());
+            var projects = ServiceLocator.Get<ProjectPresenter>();
+            projects.NewProject();
+            Sources.AddSourceFromFile(Fixture.Points(Fixture.NewFolder(), "trees"), _3DMLProjectSource.CreateModelsLayer, Error);
+            projects.NewProject();
+            Assert.Single(Fixture.Model.Project.Sources);
+        }
+
+        [Fact]
         public void LayersOfTheWrongGeometryAreRefused()
         {
             var dialogs = Fixture.Start();
             var dir = Fixture.NewFolder();
             Fixture.Model.NewProject();
             Sources.AddSourceFromFile(Fixture.Points(dir, "p"), _3DMLProjectSource.CreateClassificationLayer, Error);
-            Sources.AddSourceFromFile(Fixture.Polygons(dir, "z"), _3DMLProjectSource.CreateModelsLayer, Error);
+            // A brace in the path is text in the message, not a format item.
+            Sources.AddSourceFromFile(Fixture.Polygons(dir, "z{1}"), _3DMLProjectSource.CreateModelsLayer, Error);
             Assert.Equal(2, dialogs.ErrorCount);
             Assert.Empty(Fixture.Model.Project.Sources);
         }
