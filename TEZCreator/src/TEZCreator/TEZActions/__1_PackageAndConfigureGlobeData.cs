@@ -169,7 +169,7 @@ namespace TEZCreator.TEZActions
                             MessageBox.Show(String.Format("The selected file, \"{0}\", already exists in the list.", item), "Duplicate Entry", MessageBoxButtons.OK);
                             // Picking a path that is already in another row removes the edited row
                             // rather than keeping a duplicate.
-                            mainDataTable.Rows.Remove(((DataRowView)dataGridView1.Rows[e.RowIndex].DataBoundItem).Row);
+                            mainDataTable.Rows.Remove(TableRow(e.RowIndex));
                         }
                         else
                         {
@@ -180,8 +180,8 @@ namespace TEZCreator.TEZActions
                                     includeFolder = true;
                             }
                             // The kit flag is recomputed for the newly chosen file.
-                            ((DataRowView)dataGridView1.Rows[e.RowIndex].DataBoundItem).Row[IncludeFolderText] = includeFolder;
-                            ((DataRowView)dataGridView1.Rows[e.RowIndex].DataBoundItem).Row[FlyPathText] = item;
+                            TableRow(e.RowIndex)[IncludeFolderText] = includeFolder;
+                            TableRow(e.RowIndex)[FlyPathText] = item;
                         }
                     }
                     catch (Exception)
@@ -409,7 +409,7 @@ namespace TEZCreator.TEZActions
                         // oldFlyLocation was read before this point, so a row that is also a start
                         // page or auto start still copies from the original file. Its later
                         // rewrite then replaces this path.
-                        ((DataRowView)dataGridView1.Rows[rowCounter].DataBoundItem).Row[FlyPathText] = flyFileLocation;
+                        TableRow(rowCounter)[FlyPathText] = flyFileLocation;
                         layerCount++;
                         File.WriteAllText(Path.Combine(directoryPath, flyFileNameWithoutExtension + ".html"), HTMLcontent);
                         File.WriteAllText(Path.Combine(directoryPath, "Tool.xml"), FLYelements);
@@ -429,13 +429,13 @@ namespace TEZCreator.TEZActions
                         if (flyPathNeedsToBeUpdated)
                         {
                             Helper.DirectoryCopy(existingFlyLocation.Directory.FullName, directoryPath, true);
-                            ((DataRowView)dataGridView1.Rows[rowCounter].DataBoundItem).Row[FlyPathText] = Path.Combine(directoryPath, existingFlyLocation.Name);
+                            TableRow(rowCounter)[FlyPathText] = Path.Combine(directoryPath, existingFlyLocation.Name);
                         }
                         else
                         {
                             string newFilenameLocation = Path.Combine(directoryPath, existingFlyLocation.Name);
                             File.Copy(oldFlyLocation, newFilenameLocation);
-                            ((DataRowView)dataGridView1.Rows[rowCounter].DataBoundItem).Row[FlyPathText] = newFilenameLocation;
+                            TableRow(rowCounter)[FlyPathText] = newFilenameLocation;
                         }
                     }
                 }
@@ -449,6 +449,15 @@ namespace TEZCreator.TEZActions
             }
             mainDataTable.EndLoadData();
             return retVal;
+        }
+
+        /// <summary>
+        /// The table row that a grid row shows. Once the grid is sorted by a column header, the
+        /// grid's row index is no longer the table's.
+        /// </summary>
+        private DataRow TableRow(int gridRowIndex)
+        {
+            return ((DataRowView)dataGridView1.Rows[gridRowIndex].DataBoundItem).Row;
         }
         /// <summary>
         /// Creates Splash Page 
