@@ -207,8 +207,7 @@ namespace TerraExplorerX
 
     /// <summary>
     /// The layout again repeats everything from ITerraExplorer2 in order, then appends
-    /// LoadEx. New members must only go at the
-    /// end.
+    /// LoadEx. New members must only go at the end.
     /// </summary>
     [GuidAttribute("84CE9D62-65AD-11D5-85C1-0001023952C1")]
     [ComImport()]
