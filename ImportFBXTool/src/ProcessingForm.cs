@@ -194,12 +194,15 @@ namespace ImportFBXTool
     }
 
     /// <summary>
-    /// If the converter produced the .o3dml, the intermediate .3dml is deleted and the model's
-    /// output path becomes the .o3dml.
+    /// A failed converter run counts as an error and keeps the .3dml. If the converter succeeded
+    /// and produced the .o3dml, the intermediate .3dml is deleted and the model's output path
+    /// becomes the .o3dml.
     /// </summary>
     void OnMLExportExeFinished( MeshLayerTool.RunMLExportExe.RunMLExportResult res )
     {
-      if ( File.Exists( System.IO.Path.ChangeExtension( _models[ nextModelIndex ].OutputPath, ".o3dml" ) ) )
+      if ( !res.IsSuccess )
+        errorCount++;
+      else if ( File.Exists( System.IO.Path.ChangeExtension( _models[ nextModelIndex ].OutputPath, ".o3dml" ) ) )
       {
         try
         {
@@ -321,7 +324,7 @@ namespace ImportFBXTool
       try
       {
         // The target was deleted before creation, so the copy has no existing file to overwrite. A
-        // failed copy is only logged and does not mark the model as failed.
+        // failed copy counts as an error for the model, and the temp file is removed.
         if ( !string.IsNullOrEmpty( tempLocalFile ) && tempLocalFile != _models[ nextModelIndex ].OutputPath )
         {
           File.Copy( tempLocalFile, _models[ nextModelIndex ].OutputPath );
@@ -331,7 +334,8 @@ namespace ImportFBXTool
       }
       catch ( Exception ex )
       {
-        logger.Error(ex.Message);
+        creator_OnError( ex.Message );
+        try { File.Delete( tempLocalFile ); } catch ( Exception ) { }
       }
 
       // The converter runs asynchronously. Its completion continues the loop through

@@ -55,6 +55,32 @@ public class ImportFBXToolTests : IDisposable
   }
 
   [Fact]
+  public void Convert_ToO3dmlTakesOnlyTheConvertersOwnOutput( )
+  {
+    var missing = Model( "missing", -1 );
+    var ok = Model( "ok", 1000 );
+    missing.OutputPath = Path.ChangeExtension( missing.OutputPath, ".o3dml" );
+    ok.OutputPath = Path.ChangeExtension( ok.OutputPath, ".o3dml" );
+    File.WriteAllText( missing.OutputPath, "from an earlier import" );
+    const string globals = "Software\\Skyline\\TerraExplorer Globals";
+    Microsoft.Win32.Registry.SetValue( "HKEY_CURRENT_USER\\" + globals, "EnableConvertToO3dml", new byte[] { 1 } );
+    try
+    {
+      Assert.True( new ProcessingForm( null ).Convert( new List<FBXModel> { missing, ok } ) );
+    }
+    finally
+    {
+      Microsoft.Win32.Registry.CurrentUser.OpenSubKey( globals, true ).DeleteValue( "EnableConvertToO3dml" );
+    }
+
+    Assert.False( missing.ConversionSucceded );
+    Assert.Equal( ".3dml", Path.GetExtension( missing.OutputPath ) );
+    Assert.Equal( "from an earlier import", File.ReadAllText( Path.ChangeExtension( missing.OutputPath, ".o3dml" ) ) );
+    Assert.True( ok.ConversionSucceded && File.Exists( ok.OutputPath ) );
+    Assert.Equal( ".o3dml", Path.GetExtension( ok.OutputPath ) );
+  }
+
+  [Fact]
   public void Cancel_StopsTheRunAndRemovesThePartialOutput( )
   {
     var big = Model( "big", 8L * 1024 * 1024 * 1024 ); // sparse: no disk is used
